@@ -10,6 +10,12 @@ namespace Data
     {
         public static IceCreamCalculator.Form1 MainForm;
 
+        public const string DEFSTRING = "";
+        public const string ROAMINGSUBDIR = "IceCreamCalculator";
+        public static readonly string INIPARTFILE = System.IO.Path.DirectorySeparatorChar + "Balance.ini";
+        public const string REALRESOLFORMAT = "0.00";
+        public const string REALFORMATDISP = "0.0";
+
         [STAThread]
         static void Main()
         {

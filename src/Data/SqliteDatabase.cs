@@ -236,7 +236,7 @@ namespace Data
                 {
                     // Unlike the other write methods, an insert failure is shown to the user. The
                     // title is the StringTable.Vh() prefix plus the recipe file name.
-                    System.Windows.MessageBox.Show(ex.Message, StringTable.Vh() + recipe.Filename);
+                    System.Windows.Forms.MessageBox.Show(ex.Message, StringTable.Vh() + recipe.Filename);
                     return -1;
                 }
             }

@@ -210,5 +210,6 @@ namespace Data
                 width = value;
             }
         }
+        public int Left => width;
     }
 }

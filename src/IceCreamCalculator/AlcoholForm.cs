@@ -83,8 +83,8 @@ namespace IceCreamCalculator
 
             PacValue = abv * 7.4 + adjust;
             PodValue = adjust;
-            lPAC.Text = Labels.PAC + StringTable.GetText27() + this.PacValue.ToString(StringTable.GetText26(), CultureInfo.InvariantCulture);
-            lPOD.Text = Labels.POD + StringTable.GetText27() + this.PodValue.ToString(StringTable.GetText26(), CultureInfo.InvariantCulture);
+            lPAC.Text = LocalizedLabels.PAC + StringTable.GetText27() + this.PacValue.ToString(StringTable.GetText26(), CultureInfo.InvariantCulture);
+            lPOD.Text = LocalizedLabels.POD + StringTable.GetText27() + this.PodValue.ToString(StringTable.GetText26(), CultureInfo.InvariantCulture);
 
             PacValue *= 0.01;
             PodValue *= 0.01;

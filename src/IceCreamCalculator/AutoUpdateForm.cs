@@ -26,7 +26,7 @@ namespace IceCreamCalculator
             serverVersion.Text = ver.ToString();
             if (Form1.VersionID >= ver)
             {
-                label2.Text = Labels.CurrentVersionIsUpToDate;
+                label2.Text = LocalizedLabels.CurrentVersionIsUpToDate;
             }
         }
 
@@ -35,7 +35,7 @@ namespace IceCreamCalculator
             int v = DatabaseFileStore.GetLatestRecordId();
             if (force && v < 0)
             {
-                MessageBox.Show(Labels.CanNotConnectToServer);
+                MessageBox.Show(LocalizedLabels.CanNotConnectToServer);
                 return;
             }
             int ignoreVer = Form1.CheckUpdateVer;
@@ -58,19 +58,19 @@ namespace IceCreamCalculator
 
         private void btOK_Click(object sender, EventArgs e)
         {
-            Form info = ICEAPI.ShowInfoMessage(Labels.DownloadingLatestVersion + "...", 4);
+            Form info = ICEAPI.ShowInfoMessage(LocalizedLabels.DownloadingLatestVersion + "...", 4);
             string deploymentTempFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "IceCream") + ".msi";
             DatabaseFileStore.ExportFileFromDatabase();
             info.Dispose();
 
             if (!File.Exists(deploymentTempFile))
             {
-                MessageBox.Show(Labels.CouldNotDownloadLatestVersion);
+                MessageBox.Show(LocalizedLabels.CouldNotDownloadLatestVersion);
                 return;
             }
 
             if (standard != null && standard.NeedSave)
-                if (File.Exists(standard.Filename) && MessageBox.Show(Labels.SaveChangesQ, standard.Name, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                if (File.Exists(standard.Filename) && MessageBox.Show(LocalizedLabels.SaveChangesQ, standard.Name, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     standard.Save(standard.Filename);
 
             ICEAPI.LogUsageToDatabase(_version);

@@ -546,7 +546,7 @@ namespace IceCreamCalculator
             textBox_Water_NBL.Text = item.TotalSolids;
             // The second box is derived from the row through Water(), not read from a stored
             // field.
-            textBox_Pod_NBL.Text = item.Water();
+            textBox_Pod_NBL.Text = item.Water;
             textBox_PAC_NBL.Text = item.Protein;
             textBox_POD_NBL.Text = item.Sugars;
             textBox_Sugar_NBL.Text = item.Salt;

@@ -168,7 +168,7 @@ namespace IceCreamCalculator
                 }
                 gridColumns.AutoResizeColumns();
                 gridColumns.AutoResizeColumnHeadersHeight();
-                SetupListBtn.Text = Labels.Back;
+                SetupListBtn.Text = LocalizedLabels.Back;
             }
             else
             {
@@ -184,7 +184,7 @@ namespace IceCreamCalculator
                 {
                     gridColumns.Rows.Add(row);
                 }
-                SetupListBtn.Text = Labels.Preview;
+                SetupListBtn.Text = LocalizedLabels.Preview;
             }
             listIsSetupOrig = !listIsSetupOrig;
         }
@@ -508,7 +508,7 @@ namespace IceCreamCalculator
             // though the button's result is OK.
             if (!listIsSetupOrig)
             {
-                MessageBox.Show(Labels.PressPreviewFirst);
+                MessageBox.Show(LocalizedLabels.PressPreviewFirst);
                 DialogResult = DialogResult.None;
                 return;
             }

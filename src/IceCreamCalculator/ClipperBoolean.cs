@@ -82,6 +82,17 @@ namespace IceCreamCalculator
         }
 
         /// <summary>
+        /// A point outside every path is returned as it is; otherwise the nearest point on the
+        /// outlines.
+        /// </summary>
+        internal static PointF NearestPointOutside(Point p, List<List<IntPoint>> polygons)
+        {
+            if (!PointInPoly(p.X, p.Y, polygons))
+                return p;
+            return ClosestPointToPoly(p, polygons);
+        }
+
+        /// <summary>
         /// Returns the nearest point on any edge of any path. It expects at least one path with at
         /// least one point, because that first vertex is the starting answer.
         /// </summary>

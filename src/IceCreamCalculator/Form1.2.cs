@@ -24,40 +24,40 @@ namespace IceCreamCalculator
         {
             DataGridView grid = ingredientGrid;
             grid.Columns.Clear();
-            AddColumn(grid, StringTable.GetText809(), Labels.Ingredient, 200);
-            AddColumn(grid, StringTable.GetText30(), Labels.Weight + StringTable.GetText820(), 100, false);
-            AddColumn(grid, StringTable.GetText810(), Labels.Wpr, 50, false);
+            AddColumn(grid, StringTable.GetText809(), LocalizedLabels.Ingredient, 200);
+            AddColumn(grid, StringTable.GetText30(), LocalizedLabels.Weight + StringTable.GetText820(), 100, false);
+            AddColumn(grid, StringTable.GetText810(), LocalizedLabels.Wpr, 50, false);
             AddColumn(grid, StringTable.GetText819(), StringTable.GetText819(), 50);
-            AddColumn(grid, StringTable.GetText811(), Labels.WWater, 70);
-            AddColumn(grid, StringTable.GetText182(), Labels.Category, 100);
-            AddColumn(grid, StringTable.GetText124(), Labels.ButterFat, 70);
-            AddColumn(grid, StringTable.GetText618(), Labels.CocoaFat, 70);
-            AddColumn(grid, StringTable.GetText341(), Labels.Fat, 50);
-            AddColumn(grid, StringTable.GetText146(), Labels.TotalFat, 70);
-            AddColumn(grid, StringTable.GetText172(), Labels.Protein, 70);
-            AddColumn(grid, StringTable.GetText32(), Labels.Sugar, 70);
-            AddColumn(grid, StringTable.GetText165(), Labels.Lactose, 70);
-            AddColumn(grid, StringTable.GetText812(), Labels.TotalSugar, 100);
-            AddColumn(grid, StringTable.GetText123(), Labels.MSNF, 50);
-            AddColumn(grid, StringTable.GetText629(), Labels.OtherSolids, 100);
-            AddColumn(grid, StringTable.GetText654(), Labels.CocoaSolids, 100);
-            AddColumn(grid, StringTable.GetText189(), Labels.Stabilizers, 100);
-            AddColumn(grid, StringTable.GetText190(), Labels.Emulsifiers, 100);
-            AddColumn(grid, StringTable.GetText214(), Labels.TSNF, 50);
-            AddColumn(grid, StringTable.GetText125(), Labels.TotalSolids, 100);
-            AddColumn(grid, StringTable.GetText192(), Labels.Salt, 50);
-            AddColumn(grid, StringTable.GetText193(), Labels.Alcohol, 70);
-            AddColumn(grid, StringTable.GetText158(), Labels.Water, 70);
-            AddColumn(grid, StringTable.GetText813(), Labels.FWater, 70);
-            AddColumn(grid, StringTable.GetText814(), Labels.KCAL, 50);
-            AddColumn(grid, StringTable.GetText815(), Labels.KJ, 50);
-            AddColumn(grid, StringTable.GetText816(), Labels.HF + StringTable.GetText821(), 50);
-            AddColumn(grid, StringTable.GetText817(), Labels.PAC + StringTable.GetText821(), 50);
-            AddColumn(grid, StringTable.GetText818(), Labels.POD + StringTable.GetText821(), 50);
-            AddColumn(grid, StringTable.GetText194(), Labels.HF, 50);
-            AddColumn(grid, StringTable.GetText34(), Labels.PAC, 50);
-            AddColumn(grid, StringTable.GetText35(), Labels.POD, 50);
-            AddColumn(grid, StringTable.GetText215(), Labels.Cost, 50);
+            AddColumn(grid, StringTable.GetText811(), LocalizedLabels.WWater, 70);
+            AddColumn(grid, StringTable.GetText182(), LocalizedLabels.Category, 100);
+            AddColumn(grid, StringTable.GetText124(), LocalizedLabels.ButterFat, 70);
+            AddColumn(grid, StringTable.GetText618(), LocalizedLabels.CocoaFat, 70);
+            AddColumn(grid, StringTable.GetText341(), LocalizedLabels.Fat, 50);
+            AddColumn(grid, StringTable.GetText146(), LocalizedLabels.TotalFat, 70);
+            AddColumn(grid, StringTable.GetText172(), LocalizedLabels.Protein, 70);
+            AddColumn(grid, StringTable.GetText32(), LocalizedLabels.Sugar, 70);
+            AddColumn(grid, StringTable.GetText165(), LocalizedLabels.Lactose, 70);
+            AddColumn(grid, StringTable.GetText812(), LocalizedLabels.TotalSugar, 100);
+            AddColumn(grid, StringTable.GetText123(), LocalizedLabels.MSNF, 50);
+            AddColumn(grid, StringTable.GetText629(), LocalizedLabels.OtherSolids, 100);
+            AddColumn(grid, StringTable.GetText654(), LocalizedLabels.CocoaSolids, 100);
+            AddColumn(grid, StringTable.GetText189(), LocalizedLabels.Stabilizers, 100);
+            AddColumn(grid, StringTable.GetText190(), LocalizedLabels.Emulsifiers, 100);
+            AddColumn(grid, StringTable.GetText214(), LocalizedLabels.TSNF, 50);
+            AddColumn(grid, StringTable.GetText125(), LocalizedLabels.TotalSolids, 100);
+            AddColumn(grid, StringTable.GetText192(), LocalizedLabels.Salt, 50);
+            AddColumn(grid, StringTable.GetText193(), LocalizedLabels.Alcohol, 70);
+            AddColumn(grid, StringTable.GetText158(), LocalizedLabels.Water, 70);
+            AddColumn(grid, StringTable.GetText813(), LocalizedLabels.FWater, 70);
+            AddColumn(grid, StringTable.GetText814(), LocalizedLabels.KCAL, 50);
+            AddColumn(grid, StringTable.GetText815(), LocalizedLabels.KJ, 50);
+            AddColumn(grid, StringTable.GetText816(), LocalizedLabels.HF + StringTable.GetText821(), 50);
+            AddColumn(grid, StringTable.GetText817(), LocalizedLabels.PAC + StringTable.GetText821(), 50);
+            AddColumn(grid, StringTable.GetText818(), LocalizedLabels.POD + StringTable.GetText821(), 50);
+            AddColumn(grid, StringTable.GetText194(), LocalizedLabels.HF, 50);
+            AddColumn(grid, StringTable.GetText34(), LocalizedLabels.PAC, 50);
+            AddColumn(grid, StringTable.GetText35(), LocalizedLabels.POD, 50);
+            AddColumn(grid, StringTable.GetText215(), LocalizedLabels.Cost, 50);
         }
 
         private void AddColumn(DataGridView dataGridView, string text, string header, int width, bool isReadOnly = true)
@@ -87,7 +87,7 @@ namespace IceCreamCalculator
             // in the same folder are then added, except the three names skipped below.
             if (!HideStandardDatabase)
             {
-                var infoForm = ICEAPI.ShowInfoMessage(Labels.LoadingDatabase + StringTable.GetText41(), 4);
+                var infoForm = ICEAPI.ShowInfoMessage(LocalizedLabels.LoadingDatabase + StringTable.GetText41(), 4);
                 database = ICEAPI.SQLIngredients2();
                 if (database.Count <= 0)
                 {
@@ -160,7 +160,7 @@ namespace IceCreamCalculator
                 {
                     if (currentRecipe.Name == StringTable.GetText3())
                     {
-                        recipeTabs.SelectedTab.Text = Labels.Noname;
+                        recipeTabs.SelectedTab.Text = LocalizedLabels.Noname;
                     }
                     else
                     {
@@ -490,11 +490,11 @@ namespace IceCreamCalculator
             UpdateNutritionLabels(recipeInfo);
             if (allVerified)
             {
-                hintLabel.Text = Labels.AllIngredientsVerified;
+                hintLabel.Text = LocalizedLabels.AllIngredientsVerified;
                 hintLabel.ForeColor = Color.Green;
                 return;
             }
-            hintLabel.Text = Labels.SomeIngredientsNotVerified;
+            hintLabel.Text = LocalizedLabels.SomeIngredientsNotVerified;
             hintLabel.ForeColor = Color.Red;
         }
 
@@ -515,8 +515,8 @@ namespace IceCreamCalculator
             {
                 commentBox.Text = commentBox.Text + current.Key + StringTable.GetText838() + current.Value + StringTable.GetText176();
             }
-            commentBox.Text = commentBox.Text + StringTable.GetText176() + Labels.Contains + StringTable.GetText838() + recipeInfo2.Mix.AllergyContain();
-            commentBox.Text = commentBox.Text + StringTable.GetText176() + Labels.Traces + StringTable.GetText838() + recipeInfo2.Mix.AllergyTrace();
+            commentBox.Text = commentBox.Text + StringTable.GetText176() + LocalizedLabels.Contains + StringTable.GetText838() + recipeInfo2.Mix.AllergyContain();
+            commentBox.Text = commentBox.Text + StringTable.GetText176() + LocalizedLabels.Traces + StringTable.GetText838() + recipeInfo2.Mix.AllergyTrace();
         }
 
         private void ApplyDataPanels(RecipeInfo2 recipeInfo2)
@@ -573,7 +573,7 @@ namespace IceCreamCalculator
                             }
                             else
                             {
-                                dataPanel.DataValue = Labels.Error;
+                                dataPanel.DataValue = LocalizedLabels.Error;
                             }
                         }
                         dataPanel.Width = dataPanel.CalcWidth;

@@ -16,8 +16,6 @@ namespace IceCreamCalculator
 {
     public partial class Form1 : Form
     {
-        [DllImport("user32.dll", EntryPoint = "SendMessage")]
-        private static extern int SendMessage(IntPtr hWnd, int msg, bool wParam, int lParam);
         void WriteIngredientRow(Ingredient2 ingredient, int row)
         {
             // The row Tag keeps the ingredient so the grid row can be matched back to it.
@@ -113,8 +111,8 @@ namespace IceCreamCalculator
             // The percent row's weight cell is replaced with a button cell, so it shows a rescale
             // action and takes no typed value.
             ingredientGrid.Rows[rowPercent].Cells[GetText30()] = button;
-            ingredientGrid.Rows[rowPercent].Cells[GetText30()].Value = Labels.Rescale;
-            ingredientGrid.Rows[rowPercent].Cells[GetText30()].ToolTipText = Labels.ClickToRescale;
+            ingredientGrid.Rows[rowPercent].Cells[GetText30()].Value = LocalizedLabels.Rescale;
+            ingredientGrid.Rows[rowPercent].Cells[GetText30()].ToolTipText = LocalizedLabels.ClickToRescale;
         }
         bool TryParseAmount(string s, out double v)
         {
@@ -359,7 +357,7 @@ namespace IceCreamCalculator
                 // the user agrees to add it, and the copy stored has zero weight and DBID -1.
                 if (dbldIngredient.guid == GetText3())
                 {
-                    if (MessageBox.Show(Labels.DoYouWantToAddThisIngredientToTheDatabaseQ, Labels.Ingredient, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+                    if (MessageBox.Show(LocalizedLabels.DoYouWantToAddThisIngredientToTheDatabaseQ, LocalizedLabels.Ingredient, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                     {
                         Ingredient2 newSingle = new Ingredient2();
                         newSingle.CopyFrom(dbldIngredient);
@@ -465,7 +463,7 @@ namespace IceCreamCalculator
         {
             focusPanel.Focus();
             string newName = currentRecipe.Name;
-            if (InputStringForm.Apply(Labels.Save, ref newName, false))
+            if (InputStringForm.Apply(LocalizedLabels.Save, ref newName, false))
             {
                 newName = newName.Trim();
                 if (newName == GetText3()) return;
@@ -691,7 +689,7 @@ namespace IceCreamCalculator
         {
             // The prompt only appears for a changed recipe with an existing file; unsaved changes
             // to a recipe without a file are dropped silently.
-            if (currentRecipe.NeedSave && File.Exists(currentRecipe.Filename) && MessageBox.Show(Labels.SaveChangesQ, currentRecipe.Name, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+            if (currentRecipe.NeedSave && File.Exists(currentRecipe.Filename) && MessageBox.Show(LocalizedLabels.SaveChangesQ, currentRecipe.Name, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 currentRecipe.Save(currentRecipe.Filename);
             }
@@ -764,41 +762,41 @@ namespace IceCreamCalculator
             if (selectMode == 0)
             {
                 sb += GetText878();
-                sb += Labels.Ingredient;
+                sb += LocalizedLabels.Ingredient;
                 sb += GetText879();
-                sb += Labels.Weight;
+                sb += LocalizedLabels.Weight;
                 sb += GetText880();
-                sb += Labels.Amount;
+                sb += LocalizedLabels.Amount;
                 sb += GetText881();
             }
             else if (selectMode == 1)
             {
                 sb += GetText878();
-                sb += Labels.Ingredient;
+                sb += LocalizedLabels.Ingredient;
                 sb += GetText879();
-                sb += Labels.Weight;
+                sb += LocalizedLabels.Weight;
                 sb += GetText880();
-                sb += Labels.Amount;
+                sb += LocalizedLabels.Amount;
                 sb += GetText882();
-                sb += Labels.Cost;
+                sb += LocalizedLabels.Cost;
                 sb += GetText883();
             }
             else if (selectMode == 2)
             {
                 sb += GetText878();
-                sb += Labels.Ingredient;
+                sb += LocalizedLabels.Ingredient;
                 sb += GetText879();
-                sb += Labels.Weight;
+                sb += LocalizedLabels.Weight;
                 sb += GetText880();
-                sb += Labels.Cost;
+                sb += LocalizedLabels.Cost;
                 sb += GetText883();
             }
             else if (selectMode == 3)
             {
                 sb += GetText878();
-                sb += Labels.Ingredient;
+                sb += LocalizedLabels.Ingredient;
                 sb += GetText879();
-                sb += Labels.Weight;
+                sb += LocalizedLabels.Weight;
                 sb += GetText884();
             }
             else if (selectMode == 4)
@@ -816,7 +814,7 @@ namespace IceCreamCalculator
             else if (selectMode == 5)
             {
                 sb += GetText878();
-                sb += Labels.Ingredient;
+                sb += LocalizedLabels.Ingredient;
                 sb += GetText879();
                 sb += newWeight.ToString(GetText742());
                 sb += GetText889();
@@ -824,7 +822,7 @@ namespace IceCreamCalculator
             else if (selectMode == 6)
             {
                 sb += GetText878();
-                sb += Labels.Ingredient;
+                sb += LocalizedLabels.Ingredient;
                 sb += GetText879();
                 sb += newWeight.ToString(GetText742());
                 sb += GetText890();
@@ -834,7 +832,7 @@ namespace IceCreamCalculator
             else if (selectMode == 7)
             {
                 sb += GetText878();
-                sb += Labels.Ingredient;
+                sb += LocalizedLabels.Ingredient;
                 sb += GetText879();
                 sb += newWeight.ToString(GetText742());
                 sb += GetText890();
@@ -917,9 +915,9 @@ namespace IceCreamCalculator
             if (showMethodsInfo && standard.addins.Count > 0)
             {
                 sb += GetText878();
-                sb += Labels.AddIns;
+                sb += LocalizedLabels.AddIns;
                 sb += GetText879();
-                sb += Labels.Weight;
+                sb += LocalizedLabels.Weight;
                 sb += GetText898();
                 foreach (var addins in standard.addins)
                 {
@@ -930,9 +928,9 @@ namespace IceCreamCalculator
             if (selectedColumns.Count > 0)
             {
                 sb += GetText878();
-                sb += Labels.Name;
+                sb += LocalizedLabels.Name;
                 sb += GetText879();
-                sb += Labels.Amount;
+                sb += LocalizedLabels.Amount;
                 sb += GetText883();
                 List<RecipeData> recipeDatas = r2.GetData(true);
                 // Output follows the order of the chosen columns; each is matched against the
@@ -987,7 +985,7 @@ namespace IceCreamCalculator
             else
             {
                 string newName = standard.Name;
-                if (InputStringForm.Apply(Labels.Save, ref newName, false))
+                if (InputStringForm.Apply(LocalizedLabels.Save, ref newName, false))
                 {
                     newName = newName.Trim();
                     // An empty or whitespace-only name cancels the save.

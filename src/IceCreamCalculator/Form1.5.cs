@@ -9,6 +9,7 @@ using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
+using Balancing;
 using Data;
 using Localization;
 using PdfSharp;
@@ -21,8 +22,6 @@ namespace IceCreamCalculator
 {
   public partial class Form1 : Form
   {
-    [DllImport("user32.dll", EntryPoint = "SendMessage")]
-    private static extern int SendMessage(IntPtr ptr, int msg, bool WParameter, int LParameter);
 
     /// <summary>
     /// Builds the ten vertices of a five-pointed star around Orig, alternating outer and inner
@@ -84,7 +83,7 @@ namespace IceCreamCalculator
     {
       focusPanel.Focus();
       var weight = ICEAPI.GetWeight(amountTextBox.Text);
-      if (InputStringForm.GetDouble(Labels.Weight, ref weight))
+      if (InputStringForm.GetDouble(LocalizedLabels.Weight, ref weight))
       {
         // The decimal with scale 2 is 0.01, so the evaporation percentage becomes a fraction. The
         // mix is then balanced to more than the target so the target is what remains. Example: a
@@ -166,7 +165,7 @@ namespace IceCreamCalculator
     {
       var recipeInfo = currentRecipe.Calc(true, 4);
       var volume = recipeInfo.Mix.Volume;
-      if (InputStringForm.GetDouble(Labels.MixVolume + StringTable.ix(), ref volume))
+      if (InputStringForm.GetDouble(LocalizedLabels.MixVolume + StringTable.ix(), ref volume))
       {
         var w = recipeInfo.Mix.WeightFromVolume(volume) * 1000.0;
         currentRecipe.BalanceWeight(w, -1);
@@ -353,7 +352,7 @@ namespace IceCreamCalculator
           {
             var recipe2 = clickedTab.Tag as Recipe2;
             var strs = recipe2.Name;
-            if (InputStringForm.Apply(Labels.Name, ref strs, false))
+            if (InputStringForm.Apply(LocalizedLabels.Name, ref strs, false))
             {
               recipe2.Name = strs;
               recipe2.NeedSave = true;
@@ -402,16 +401,16 @@ namespace IceCreamCalculator
       focusPanel.Focus();
       var toolStripItems = new ToolStripItem[]
                              {
-                               new ToolStripMenuItem(Labels.Print, LocalizedResources.LoadBitmap07(), OnCopyHtml),
+                               new ToolStripMenuItem(LocalizedLabels.Print, LocalizedResources.LoadBitmap07(), OnCopyHtml),
                                new ToolStripMenuItem(StringTable.iZ(), LocalizedResources.LoadBitmap06(), ExportPdfClick),
                                new ToolStripMenuItem(StringTable.iz(), LocalizedResources.LoadBitmap05(), OpenExcelExport),
                                new ToolStripMenuItem(StringTable.JA(), LocalizedResources.LoadBitmap04(), ExportGridToExcelDialog),
                                new ToolStripMenuItem(StringTable.Ja(), LocalizedResources.LoadBitmap13(), ExportRecipeToFile),
-                               new ToolStripMenuItem(Labels.AppendRecipe, LocalizedResources.LoadBitmap01(), AppendRecipeClick),
+                               new ToolStripMenuItem(LocalizedLabels.AppendRecipe, LocalizedResources.LoadBitmap01(), AppendRecipeClick),
                                
-                               new ToolStripMenuItem(Labels.Calculator, LocalizedResources.LoadBitmap03(), OpenHelpClick),
+                               new ToolStripMenuItem(LocalizedLabels.Calculator, LocalizedResources.LoadBitmap03(), OpenHelpClick),
                                new ToolStripMenuItem(StringTable.JB(), LocalizedResources.LoadBitmap08(), ImportRecipesClick),
-                               new ToolStripMenuItem(Labels.BakersPercentage,LocalizedResources.LoadBitmap02(),ShowBakersPercentageClick)
+                               new ToolStripMenuItem(LocalizedLabels.BakersPercentage,LocalizedResources.LoadBitmap02(),ShowBakersPercentageClick)
                              };
       var contextMenuStrip = new ContextMenuStrip
       {
@@ -481,7 +480,7 @@ namespace IceCreamCalculator
         // before its ingredients are added to the current recipe.
         var recipe = recipes[0];
         var w = recipe.Weight();
-        if (!InputStringForm.GetDouble(Labels.Weight, ref w))
+        if (!InputStringForm.GetDouble(LocalizedLabels.Weight, ref w))
         {
           return;
         }
@@ -521,7 +520,7 @@ namespace IceCreamCalculator
           ShowImageMargin = false,
           Items =
                        {
-                         new ToolStripMenuItem(Labels.Hide, null, HideNutrientsClick)
+                         new ToolStripMenuItem(LocalizedLabels.Hide, null, HideNutrientsClick)
                        }
         }.Show(nutrientLabel, e.Location, ToolStripDropDownDirection.Default);
       }

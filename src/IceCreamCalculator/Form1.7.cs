@@ -9,6 +9,7 @@ namespace IceCreamCalculator
 	{
 		public static string UserName = "Guest";
 		public static bool Celsius = true;
+		public static string DigitsData = "0.#";
 		public static bool HideStandardDatabase = false;
 		public static bool AutoCheck = true;
 		public static string BalanceName = "Balance";
@@ -42,6 +43,8 @@ namespace IceCreamCalculator
 		public static double EggWeight = 17d;
 
 		public static int VersionID = 203;
+
+		public static string ConnString => global::Data.AppSettings.Instance().ConnectionString;
 
 		public static Dictionary<string, Ingredient2> IngredientsByGuid = new Dictionary<string, Ingredient2>();
 

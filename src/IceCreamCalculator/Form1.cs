@@ -11,8 +11,6 @@ namespace IceCreamCalculator
     {
         #region DllImports
 
-        [DllImport("user32.dll", EntryPoint = "SendMessage")]
-        static extern int SendMessage(IntPtr hWnd, int msg, bool wp, int lp);
 
         #endregion DllImports
 
@@ -169,6 +167,7 @@ namespace IceCreamCalculator
         private Panel chartHolder;
         private Button fitButton;
         private Label unitLabel;
+        private Label lblUnitLength;
         private Button moveUpButton;
         private Button moveDownButton;
         private Button deleteRowButton;
@@ -299,7 +298,7 @@ namespace IceCreamCalculator
                 // The clicked button is remembered in a field because the menu's Delete handler
                 // only receives the menu item as its sender.
                 linkButtonToDelete = button;
-                menu.Items.Add(new ToolStripMenuItem(Labels.Delete, null, DeleteLinkButton));
+                menu.Items.Add(new ToolStripMenuItem(LocalizedLabels.Delete, null, DeleteLinkButton));
                 menu.Show(button, e.Location, ToolStripDropDownDirection.Default);
             }
         }
@@ -445,10 +444,10 @@ namespace IceCreamCalculator
             dataPanelHost.Controls.Clear();
             panelControls.Clear();
             controlOwners.Clear();
-            RegisterPanel(new DataPanel(Localization.StringTable.GetText441(), Labels.ServingTemp, 0));
-            RegisterPanel(new DataPanel(Localization.StringTable.GetText442(), Labels.ServingTempGelato, 1));
-            RegisterPanel(new DataPanel(Localization.StringTable.GetText444(), Labels.Makes, 2));
-            RegisterPanel(new DataPanel(Localization.StringTable.GetText35(), Labels.POD, 3));
+            RegisterPanel(new DataPanel(Localization.StringTable.GetText441(), LocalizedLabels.ServingTemp, 0));
+            RegisterPanel(new DataPanel(Localization.StringTable.GetText442(), LocalizedLabels.ServingTempGelato, 1));
+            RegisterPanel(new DataPanel(Localization.StringTable.GetText444(), LocalizedLabels.Makes, 2));
+            RegisterPanel(new DataPanel(Localization.StringTable.GetText35(), LocalizedLabels.POD, 3));
         }
 
         public static void SavePanels(List<Control> panels)     // Saving Panels and relevant setups
@@ -621,7 +620,7 @@ namespace IceCreamCalculator
                 LoadPanels(ICEAPI.PanelsFileName(PanelName));
             else
                 LoadPanels(ICEAPI.PanelsDefaultFileName());
-            mainTab.ToolTipText = Labels.NewTab;
+            mainTab.ToolTipText = LocalizedLabels.NewTab;
         }
 
         /// <summary>

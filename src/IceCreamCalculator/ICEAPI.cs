@@ -12,6 +12,9 @@ namespace IceCreamCalculator
     /// </summary>
     public class ICEAPI
     {
+        public static string Format1 = "F1";
+        public static string ICEApplicationFolder = "IceCreamCalculator";
+
         /// <summary>
         /// Parses with the invariant culture, so "1.5" means one and a half whatever the user's
         /// locale and "1,5" fails. Empty text counts as valid with w = 0, so a blank cell passes
@@ -35,7 +38,7 @@ namespace IceCreamCalculator
             List<Recipe2> refs2 = Data.SqliteDatabase.LoadRecipes();
             Dictionary<string, int> fileMap = new Dictionary<string, int>();
 
-            foreach (RCPX rcpx in GetAllRCPX())
+            foreach (RecipeCollection rcpx in GetAllRCPX())
             {
                 foreach (Recipe2 r in rcpx.recipes)
                 {
@@ -102,16 +105,16 @@ namespace IceCreamCalculator
         /// in RCPX are ignored. A missing RCPX folder gives an empty list, but a file that fails to
         /// load throws out of here.
         /// </summary>
-        public static List<RCPX> GetAllRCPX()
+        public static List<RecipeCollection> GetAllRCPX()
         {
-            List<RCPX> rs = new List<RCPX>();
+            List<RecipeCollection> rs = new List<RecipeCollection>();
             string RecipeDir = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Application.ProductName);
             if (!System.IO.Directory.Exists(RecipeDir + "\\RCPX") == true) return rs;
 
             foreach (string userName in System.IO.Directory.EnumerateDirectories(RecipeDir + "\\RCPX"))
                 foreach (string f in System.IO.Directory.GetFiles(userName, "*.rcpx"))
                 {
-                    rs.Add(RCPX.Load(f));
+                    rs.Add(RecipeCollection.Load(f));
                 }
             return rs;
         }

@@ -471,7 +471,7 @@ namespace IceCreamCalculator
             to_insert.Add(insertrow);
             builder.Append(string.Join(",\n", to_insert));
             builder.Append(";\n");
-            using (var mConnection = new MySqlConnection(MainForm.CS))
+            using (var mConnection = new MySqlConnection(Form1.ConnString))
             {
                 mConnection.Open();
                 {                    // set the command text of the command to execute this event
@@ -486,7 +486,7 @@ namespace IceCreamCalculator
         }
         internal void InsertIntoDatabase()
         {
-            using (var mConnection = new MySqlConnection(MainForm.CS))
+            using (var mConnection = new MySqlConnection(Form1.ConnString))
             {
                 mConnection.Open();
                 {                    // set the command text of the command to execute this event
@@ -538,7 +538,7 @@ namespace IceCreamCalculator
             to_insert.Add(insertrow);
             builder.Append(string.Join(",\n", to_insert));
             builder.Append(";\n");
-            using (var mConnection = new MySqlConnection(MainForm.CS))
+            using (var mConnection = new MySqlConnection(Form1.ConnString))
             {
                 mConnection.Open();
                 {                    // set the command text of the command to execute this event
@@ -888,7 +888,7 @@ namespace IceCreamCalculator
         /// Sugar 0.15, PAC (10 * 1.0 + 5 * 1.9) * 0.01 = 0.195 and POD (10 * 1.0 + 5 * 0.70) * 0.01
         /// = 0.135.
         /// </summary>
-        public static Ingredient AddIngredient(string name, string category, double water, double sucrose, double dextrose, double fructose, double lactose, double maltose, double galactose, double w=0)
+        public static Ingredient AddIngredient(string name, string category, double water, double sucrose, double dextrose, double fructose, double lactose=0, double maltose=0, double galactose=0, double w=0)
         {
             // Each preset is built only to read its PAC and POD, so changing a preset changes
             // every ingredient made here.

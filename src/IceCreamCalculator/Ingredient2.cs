@@ -1335,13 +1335,13 @@ namespace IceCreamCalculator
             // Label values come from the PW strings, in label order: energy in kJ and kcal, fat,
             // saturates, carbohydrates without fiber, sugars including lactose, protein, then
             // salt.
-            string r = Labels.Energy + StringTable.GetText27() + EnergyKJ.PWStr + StringTable.GetText1386() + Energy.PWStr + StringTable.GetText1387();
-            r += Labels.Fat + StringTable.GetText27() + this.TotalFat.PWStr + StringTable.GetText1388();
-            r += Labels.SaturatedFat + StringTable.GetText27() + this.SaturatedFat.PWStr + StringTable.GetText1388();
-            r += Labels.Carbohydrates + StringTable.GetText27() + CarbohydratesEU.PWStr + StringTable.GetText1388();
-            r += Labels.Sugar + StringTable.GetText27() + this.TotalSugars.PWStr + StringTable.GetText1388();
-            r += Labels.Protein + StringTable.GetText27() + this.Protein.PWStr + StringTable.GetText1388();
-            r += Labels.Salt + StringTable.GetText27() + Salt.PWStr + StringTable.GetText50();
+            string r = LocalizedLabels.Energy + StringTable.GetText27() + EnergyKJ.PWStr + StringTable.GetText1386() + Energy.PWStr + StringTable.GetText1387();
+            r += LocalizedLabels.Fat + StringTable.GetText27() + this.TotalFat.PWStr + StringTable.GetText1388();
+            r += LocalizedLabels.SaturatedFat + StringTable.GetText27() + this.SaturatedFat.PWStr + StringTable.GetText1388();
+            r += LocalizedLabels.Carbohydrates + StringTable.GetText27() + CarbohydratesEU.PWStr + StringTable.GetText1388();
+            r += LocalizedLabels.Sugar + StringTable.GetText27() + this.TotalSugars.PWStr + StringTable.GetText1388();
+            r += LocalizedLabels.Protein + StringTable.GetText27() + this.Protein.PWStr + StringTable.GetText1388();
+            r += LocalizedLabels.Salt + StringTable.GetText27() + Salt.PWStr + StringTable.GetText50();
             return r;
         }
         #endregion

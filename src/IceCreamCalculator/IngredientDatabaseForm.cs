@@ -306,7 +306,7 @@ namespace IceCreamCalculator
             {
                 if ((row as DataGridViewRow).Tag is Ingredient2 ingredientEx && ingredientEx.DBID >= 0)
                 {
-                    MessageBox.Show(Labels.YouCanNotDeleteStandardIngredients);
+                    MessageBox.Show(LocalizedLabels.YouCanNotDeleteStandardIngredients);
                     return;
                 }
             }
@@ -574,7 +574,7 @@ namespace IceCreamCalculator
             string newCategory = StringTable.GetText3();
             // The prompt repeats until a name not already listed is entered, compared without
             // case, or the user cancels. The new name is only saved to the file on close.
-            while (InputStringForm.Apply(Labels.Name, ref newCategory, false))
+            while (InputStringForm.Apply(LocalizedLabels.Name, ref newCategory, false))
             {
                 bool exists = false;
                 for (int i = 0; i < comboboxCategory.Items.Count; i++)
@@ -583,7 +583,7 @@ namespace IceCreamCalculator
                     if (newCategory.ToUpperInvariant() == str.ToUpperInvariant())
                     {
                         exists = true;
-                        MessageBox.Show(Labels.CategoryAlreadyExists);
+                        MessageBox.Show(LocalizedLabels.CategoryAlreadyExists);
                         break;
                     }
                 }
@@ -645,10 +645,10 @@ namespace IceCreamCalculator
         {
             if (dataGridView.Rows.Count > 0)
             {
-                MessageBox.Show(Labels.YouMustDeleteAllIngredientsBeforeDeletingCategory);
+                MessageBox.Show(LocalizedLabels.YouMustDeleteAllIngredientsBeforeDeletingCategory);
                 return;
             }
-            DialogResult res = MessageBox.Show(Labels.DeleteCategory + StringTable.GetText1437() + comboboxCategory.Text + StringTable.GetText1438(), Labels.Delete,
+            DialogResult res = MessageBox.Show(LocalizedLabels.DeleteCategory + StringTable.GetText1437() + comboboxCategory.Text + StringTable.GetText1438(), LocalizedLabels.Delete,
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question,
                 MessageBoxDefaultButton.Button2);
             if (res == DialogResult.No)
@@ -792,7 +792,7 @@ namespace IceCreamCalculator
             }
             if (Form1.UserName.Trim() == StringTable.GetText3())
             {
-                MessageBox.Show(Labels.PleaseEnterAuthorName);
+                MessageBox.Show(LocalizedLabels.PleaseEnterAuthorName);
                 return;
             }
             Ingredient2 ingredient = dataGridView.SelectedRows[0].Tag as Ingredient2;
@@ -815,22 +815,22 @@ namespace IceCreamCalculator
             }
             if (ingredient.DBID >= 0 && Form1.UserName != ingredient.UserName)
             {
-                MessageBox.Show(Labels.IngredientAlreadyExists);
+                MessageBox.Show(LocalizedLabels.IngredientAlreadyExists);
                 return;
             }
             if (Form1.UserName.Trim() == StringTable.GetText3())
             {
-                MessageBox.Show(Labels.PleaseEnterAuthorName);
+                MessageBox.Show(LocalizedLabels.PleaseEnterAuthorName);
                 return;
             }
             if (Form1.UserName.Trim() != ingredient.UserName.Trim())
             {
-                MessageBox.Show(Labels.IngredientUsernameNoMatch);
+                MessageBox.Show(LocalizedLabels.IngredientUsernameNoMatch);
                 return;
             }
             if (ingredient.DBID >= 0)
             {
-                MessageBox.Show(Labels.IngredientAlreadyExists);
+                MessageBox.Show(LocalizedLabels.IngredientAlreadyExists);
             }
         }
 
@@ -864,17 +864,17 @@ namespace IceCreamCalculator
             }
             if (ingredient.DBID < 0)
             {
-                MessageBox.Show(Labels.IngredientIsNotInDatabase);
+                MessageBox.Show(LocalizedLabels.IngredientIsNotInDatabase);
                 return;
             }
             if (Form1.UserName == StringTable.GetText3())
             {
-                MessageBox.Show(Labels.PleaseEnterAuthorName);
+                MessageBox.Show(LocalizedLabels.PleaseEnterAuthorName);
                 return;
             }
             if (Form1.UserName != ingredient.UserName)
             {
-                MessageBox.Show(Labels.IngredientUsernameNoMatch);
+                MessageBox.Show(LocalizedLabels.IngredientUsernameNoMatch);
                 return;
             }
         }
@@ -948,7 +948,7 @@ namespace IceCreamCalculator
             }
             if (result.Count <= 0)
             {
-                MessageBox.Show(Labels.NotFound);
+                MessageBox.Show(LocalizedLabels.NotFound);
                 return;
             }
             // Setting OK closes the dialog, and Apply then hands these recipes to its caller.

@@ -226,29 +226,29 @@ namespace IceCreamCalculator
             return (factor * (amount * Weight) / FinalWeight).ToString(StringTable.FixedFormatPrefix() + decimals.ToString(), CultureInfo.InvariantCulture);
         }
 
-        internal string FormatAmountMilli(double amount, double factor, int decimals)
+        internal string FormatAmountMg(double amount, double factor, int decimals)
         {
             return (factor * (amount * Weight) / FinalWeight * 1000.0).ToString(StringTable.FixedFormatPrefix() + decimals.ToString(), CultureInfo.InvariantCulture);
         }
 
-        internal string FormatAmountMicro(double amount, double factor, int decimals)
+        internal string FormatAmountUg(double amount, double factor, int decimals)
         {
             return (factor * (amount * Weight) / FinalWeight * 1000000.0).ToString(StringTable.FixedFormatPrefix() + decimals.ToString(), CultureInfo.InvariantCulture);
         }
 
-        internal string FormatPercent(double amount, int divisor, double factor, int decimals)
+        internal string FormatAmount(double amount, int divisor, double factor, int decimals)
         {
             // divisor is an int but is promoted to double by the preceding double operand, so
             // there is no integer truncation.
             return (100.0 * factor * (amount * Weight) / FinalWeight / divisor).ToString(StringTable.FixedFormatPrefix() + decimals.ToString(), CultureInfo.InvariantCulture);
         }
 
-        internal string FormatPercentHundredThousand(double amount, int divisor, double factor, int decimals)
+        internal string FormatAmountMg(double amount, int divisor, double factor, int decimals)
         {
             return (100000.0 * factor * (amount * Weight) / FinalWeight / divisor).ToString(StringTable.FixedFormatPrefix() + decimals.ToString(), CultureInfo.InvariantCulture);
         }
 
-        internal string FormatPercentHundredMillion(double amount, int divisor, double factor, int decimals)
+        internal string FormatAmountUg(double amount, int divisor, double factor, int decimals)
         {
             return (100000000.0 * factor * (amount * Weight) / FinalWeight / divisor).ToString(StringTable.FixedFormatPrefix() + decimals.ToString(), CultureInfo.InvariantCulture);
         }

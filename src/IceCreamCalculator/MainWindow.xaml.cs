@@ -12,8 +12,6 @@ namespace IceCreamCalculator
 {
     public partial class Form1 : Form
     {
-        [DllImport("user32.dll", EntryPoint = "SendMessage")]
-        private static extern int SendMessage(IntPtr hWnd, int msg, bool wParam, int lParam);
 
         #region Tabs
 
@@ -1155,7 +1153,7 @@ namespace IceCreamCalculator
                 column.MinimumWidth = 50;
                 column.FillWeight = 100f;
             }
-            ingredientGrid.AutoResizeColumns(DataGridViewAutoResizeColumnsMode.AllCells);
+            ingredientGrid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }
 
         #endregion

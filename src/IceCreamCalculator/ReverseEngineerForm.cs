@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
 using System.Reflection;
+using Balancing;
 using Data;
 using Localization;
 

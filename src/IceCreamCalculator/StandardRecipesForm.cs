@@ -36,13 +36,13 @@ namespace IceCreamCalculator
 				if (form.ShowDialog() == DialogResult.OK && form.recipe2 != null)
 				{
 					Recipe2 recipeForUse=new Recipe2 (form.recipe2);
-					recipeForUse.Filename = Ls.mine;
+					recipeForUse.Filename = LocalizedLabels.mine;
 	                recipeForUse.NeedSave = false;    
 	                   // An empty recipe (the "new" entry) takes the default name instead of the
 	                   // list label.
 	                   if(recipeForUse.ingredients.Count<=0)
 	                 {
-	                  recipeForUse.Name = Ls.mine;
+	                  recipeForUse.Name = LocalizedLabels.mine;
 	                 }
 					return recipeForUse;
 				}
@@ -85,26 +85,26 @@ namespace IceCreamCalculator
 			lstRecipes.Items.Add(recipe2);
 
             recipe2 = new Recipe2(Recipe.GelatoWhiteBase1());
-            recipe2.Name = Ls.GelatoWhiteBase1;
+            recipe2.Name = LocalizedLabels.GelatoWhiteBase1;
             lstRecipes.Items.Add(recipe2);
             recipe2 = new Recipe2(Recipe.GelatoYellowBase());
-            recipe2.Name = Ls.GelatoYellowBase;
+            recipe2.Name = LocalizedLabels.GelatoYellowBase;
             lstRecipes.Items.Add(recipe2);
             recipe2 = new Recipe2(Recipe.Base50());
-            recipe2.Name = Ls.Base50;
+            recipe2.Name = LocalizedLabels.Base50;
             lstRecipes.Items.Add(recipe2);
 
 
-            string savefile = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Ls.RICECREAM_CALC2);
+            string savefile = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), LocalizedLabels.RICECREAM_CALC2);
             System.IO.Directory.CreateDirectory(savefile);
-            string savefile2 = savefile + Ls.Script;
+            string savefile2 = savefile + LocalizedLabels.Script;
             if (!System.IO.Directory.Exists(savefile2))
             {
                 System.IO.Directory.CreateDirectory(savefile2);
             }
             // Only files found here become deletable templates; built-in bases are never added to
             // list_recipes.
-            string[] files = System.IO.Directory.GetFiles(savefile2, Ls.Ingredientslbl);
+            string[] files = System.IO.Directory.GetFiles(savefile2, LocalizedLabels.Ingredientslbl);
             foreach (string file in files)
             {
                 Recipe2 q = Recipe2.Load(file, false);
@@ -138,12 +138,12 @@ namespace IceCreamCalculator
             RecipeInfo2 q = recipe2.Calc(false, 4);
             StringBuilder sb = new StringBuilder();
             sb.AppendLine(recipe2.Name);
-			sb.AppendLine(Ls.IngredientsCategory);
+			sb.AppendLine(LocalizedLabels.IngredientsCategory);
             foreach (Ingredient2 ingredient in recipe2.ingredients)
             {
 				// Share of the mix by weight, e.g. 150 g in a 600 g mix shows 25.
 				sb.AppendLine(
-                    ingredient.Name + ":"+(ingredient.Weight / q.Mix.Weight * 100).ToString(Ls.Percent)+Ls.percent_sign);
+                    ingredient.Name + ":"+(ingredient.Weight / q.Mix.Weight * 100).ToString(LocalizedLabels.Percent)+LocalizedLabels.percent_sign);
             }
             richTextBox1.Text = sb.ToString();
 
@@ -176,9 +176,9 @@ namespace IceCreamCalculator
 
 		void btnLoad_Click(object sender, EventArgs e)
 		{
-            string savefile = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Ls.RICECREAM_CALC2);
+            string savefile = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), LocalizedLabels.RICECREAM_CALC2);
             System.IO.Directory.CreateDirectory(savefile);
-            string savefile2 = savefile + Ls.Script;
+            string savefile2 = savefile + LocalizedLabels.Script;
             List<Recipe2> list = RecipeDBForm.Apply(true);
             if (list != null)
             {
@@ -187,7 +187,7 @@ namespace IceCreamCalculator
                     // Imported recipes are detached from the database id and given a file path so
                     // the closing save writes them as templates.
                     recipe.SQLITEID = -1;
-                    recipe.Filename = savefile2 + Ls.mvtree + recipe.Name + Ls.scriptex;
+                    recipe.Filename = savefile2 + LocalizedLabels.mvtree + recipe.Name + LocalizedLabels.scriptex;
                     list_recipes.Add(recipe);
                     int index = lstRecipes.Items.Add(recipe);
                     lstRecipes.SelectedIndex = index;
@@ -203,14 +203,14 @@ namespace IceCreamCalculator
 		/// </summary>
 		void ListBoxForm_FormClosing(object sender, FormClosingEventArgs e)
 		{
-            string savefile = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Ls.RICECREAM_CALC2);
+            string savefile = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), LocalizedLabels.RICECREAM_CALC2);
             System.IO.Directory.CreateDirectory(savefile);
-            string savefile2 = savefile + Ls.Script;
+            string savefile2 = savefile + LocalizedLabels.Script;
             if (!System.IO.Directory.Exists(savefile2))
             {
                 System.IO.Directory.CreateDirectory(savefile2);
             }
-            string[] files = System.IO.Directory.GetFiles(savefile2, Ls.Ingredientslbl);
+            string[] files = System.IO.Directory.GetFiles(savefile2, LocalizedLabels.Ingredientslbl);
             foreach (string file in files)
             {
                 System.IO.File.Delete(file);

@@ -44,8 +44,8 @@ namespace IceCreamCalculator
                     dataGridView2.Rows[dataGridViewRow1Index].Cells[1].Value = ingredient.WeightStr;
                     // Invariant culture keeps the decimal point the same whatever the user's
                     // locale.
-                    dataGridView2.Rows[dataGridViewRow1Index].Cells[2].Value = pac.ToString(Ls.N,System.Globalization.CultureInfo.InvariantCulture);
-                    dataGridView2.Rows[dataGridViewRow1Index].Cells[3].Value = pod.ToString(Ls.N, System.Globalization.CultureInfo.InvariantCulture);
+                    dataGridView2.Rows[dataGridViewRow1Index].Cells[2].Value = pac.ToString(LocalizedLabels.N,System.Globalization.CultureInfo.InvariantCulture);
+                    dataGridView2.Rows[dataGridViewRow1Index].Cells[3].Value = pod.ToString(LocalizedLabels.N, System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
         }

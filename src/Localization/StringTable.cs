@@ -9,16 +9,16 @@ namespace Localization
         /// <summary>
         /// Holds the UTF-8 bytes of every text back to back. Each getter reads its own slice by a
         /// fixed offset and byte length. The array must be assigned before the first getter runs,
-        /// or the decode throws. Its length must reach at least 3289, the end of the last slice
-        /// (3288 + 1).
+        /// or the decode throws. Its length must reach at least 31236, the end of the last slice
+        /// (31231 + 5).
         /// </summary>
-        internal static byte[] EncodedBytes;
+        internal static byte[] EncodedBytes = new byte[31236];
         /// <summary>
-        /// One slot per getter, indexed 0 to 365, so it needs at least 366 elements and must be
+        /// One slot per getter, indexed 0 to 2893, so it needs at least 2894 elements and must be
         /// allocated before any getter is called. A null slot means the text has not been decoded
         /// yet. A filled slot is returned as is from then on.
         /// </summary>
-        internal static string[] CachedStrings;
+        internal static string[] CachedStrings = new string[2894];
 
         /// <summary>
         /// Decodes one slice and stores the result in its slot so that later calls skip decoding.
@@ -1189,11 +1189,796 @@ namespace Localization
             (CachedStrings[364] ?? DecodeAndCache(364, 3286, 2));
 
         /// <summary>
-        /// This is the last slot, 365. It ends at byte 3289, so EncodedBytes needs at least that
-        /// many bytes. A new text must be appended at offset 3289, and CachedStrings must grow to
-        /// match.
+        /// This is slot 365. It ends at byte 3289; the slots after it here are empty slices at the
+        /// end of the block (31236).
         /// </summary>
         public static string GetText365() => 
             (CachedStrings[365] ?? DecodeAndCache(365, 3288, 1));
+
+        public static string GetText366() => 
+            (CachedStrings[366] ?? DecodeAndCache(366, 31236, 0));
+
+        public static string GetText367() => 
+            (CachedStrings[367] ?? DecodeAndCache(367, 31236, 0));
+
+        public static string GetText368() => 
+            (CachedStrings[368] ?? DecodeAndCache(368, 31236, 0));
+
+        public static string GetText369() => 
+            (CachedStrings[369] ?? DecodeAndCache(369, 31236, 0));
+
+        public static string GetText370() => 
+            (CachedStrings[370] ?? DecodeAndCache(370, 31236, 0));
+
+        public static string GetText371() => 
+            (CachedStrings[371] ?? DecodeAndCache(371, 31236, 0));
+
+        public static string GetText372() => 
+            (CachedStrings[372] ?? DecodeAndCache(372, 31236, 0));
+
+        public static string GetText373() => 
+            (CachedStrings[373] ?? DecodeAndCache(373, 31236, 0));
+
+        public static string GetText374() => 
+            (CachedStrings[374] ?? DecodeAndCache(374, 31236, 0));
+
+        public static string GetText375() => 
+            (CachedStrings[375] ?? DecodeAndCache(375, 31236, 0));
+
+        public static string GetText376() => 
+            (CachedStrings[376] ?? DecodeAndCache(376, 31236, 0));
+
+        public static string GetText377() => 
+            (CachedStrings[377] ?? DecodeAndCache(377, 31236, 0));
+
+        public static string GetText378() => 
+            (CachedStrings[378] ?? DecodeAndCache(378, 31236, 0));
+
+        public static string GetText379() => 
+            (CachedStrings[379] ?? DecodeAndCache(379, 31236, 0));
+
+        public static string GetText380() => 
+            (CachedStrings[380] ?? DecodeAndCache(380, 31236, 0));
+
+        public static string GetText381() => 
+            (CachedStrings[381] ?? DecodeAndCache(381, 31236, 0));
+
+        public static string GetText382() => 
+            (CachedStrings[382] ?? DecodeAndCache(382, 31236, 0));
+
+        public static string GetText383() => 
+            (CachedStrings[383] ?? DecodeAndCache(383, 31236, 0));
+
+        public static string GetText384() => 
+            (CachedStrings[384] ?? DecodeAndCache(384, 31236, 0));
+
+        public static string GetText385() => 
+            (CachedStrings[385] ?? DecodeAndCache(385, 31236, 0));
+
+        public static string GetText386() => 
+            (CachedStrings[386] ?? DecodeAndCache(386, 31236, 0));
+
+        public static string GetText387() => 
+            (CachedStrings[387] ?? DecodeAndCache(387, 31236, 0));
+
+        public static string GetText388() => 
+            (CachedStrings[388] ?? DecodeAndCache(388, 31236, 0));
+
+        public static string GetText389() => 
+            (CachedStrings[389] ?? DecodeAndCache(389, 31236, 0));
+
+        public static string GetText390() => 
+            (CachedStrings[390] ?? DecodeAndCache(390, 31236, 0));
+
+        public static string GetText391() => 
+            (CachedStrings[391] ?? DecodeAndCache(391, 31236, 0));
+
+        public static string GetText392() => 
+            (CachedStrings[392] ?? DecodeAndCache(392, 31236, 0));
+
+        public static string GetText393() => 
+            (CachedStrings[393] ?? DecodeAndCache(393, 31236, 0));
+
+        public static string GetText394() => 
+            (CachedStrings[394] ?? DecodeAndCache(394, 31236, 0));
+
+        public static string GetText395() => 
+            (CachedStrings[395] ?? DecodeAndCache(395, 31236, 0));
+
+        public static string GetText396() => 
+            (CachedStrings[396] ?? DecodeAndCache(396, 31236, 0));
+
+        public static string GetText397() => 
+            (CachedStrings[397] ?? DecodeAndCache(397, 31236, 0));
+
+        public static string GetText398() => 
+            (CachedStrings[398] ?? DecodeAndCache(398, 31236, 0));
+
+        public static string GetText399() => 
+            (CachedStrings[399] ?? DecodeAndCache(399, 31236, 0));
+
+        public static string GetText400() => 
+            (CachedStrings[400] ?? DecodeAndCache(400, 31236, 0));
+
+        public static string GetText401() => 
+            (CachedStrings[401] ?? DecodeAndCache(401, 31236, 0));
+
+        public static string GetText402() => 
+            (CachedStrings[402] ?? DecodeAndCache(402, 31236, 0));
+
+        public static string GetText403() => 
+            (CachedStrings[403] ?? DecodeAndCache(403, 31236, 0));
+
+        public static string GetText404() => 
+            (CachedStrings[404] ?? DecodeAndCache(404, 31236, 0));
+
+        public static string GetText405() => 
+            (CachedStrings[405] ?? DecodeAndCache(405, 31236, 0));
+
+        public static string GetText406() => 
+            (CachedStrings[406] ?? DecodeAndCache(406, 31236, 0));
+
+        public static string GetText416() => 
+            (CachedStrings[416] ?? DecodeAndCache(416, 31236, 0));
+
+        public static string GetText418() => 
+            (CachedStrings[418] ?? DecodeAndCache(418, 31236, 0));
+
+        public static string GetText423() => 
+            (CachedStrings[423] ?? DecodeAndCache(423, 31236, 0));
+
+        public static string GetText424() => 
+            (CachedStrings[424] ?? DecodeAndCache(424, 31236, 0));
+
+        public static string GetText425() => 
+            (CachedStrings[425] ?? DecodeAndCache(425, 31236, 0));
+
+        public static string GetText427() => 
+            (CachedStrings[427] ?? DecodeAndCache(427, 31236, 0));
+
+        public static string GetText428() => 
+            (CachedStrings[428] ?? DecodeAndCache(428, 31236, 0));
+
+        public static string GetText430() => 
+            (CachedStrings[430] ?? DecodeAndCache(430, 31236, 0));
+
+        public static string GetText431() => 
+            (CachedStrings[431] ?? DecodeAndCache(431, 31236, 0));
+
+        public static string GetText432() => 
+            (CachedStrings[432] ?? DecodeAndCache(432, 31236, 0));
+
+        public static string GetText433() => 
+            (CachedStrings[433] ?? DecodeAndCache(433, 31236, 0));
+
+        public static string GetText434() => 
+            (CachedStrings[434] ?? DecodeAndCache(434, 31236, 0));
+
+        public static string GetText435() => 
+            (CachedStrings[435] ?? DecodeAndCache(435, 31236, 0));
+
+        public static string GetText436() => 
+            (CachedStrings[436] ?? DecodeAndCache(436, 31236, 0));
+
+        public static string GetText437() => 
+            (CachedStrings[437] ?? DecodeAndCache(437, 31236, 0));
+
+        public static string GetText438() => 
+            (CachedStrings[438] ?? DecodeAndCache(438, 31236, 0));
+
+        public static string GetText440() => 
+            (CachedStrings[440] ?? DecodeAndCache(440, 31236, 0));
+
+        public static string GetText441() => 
+            (CachedStrings[441] ?? DecodeAndCache(441, 31236, 0));
+
+        public static string GetText442() => 
+            (CachedStrings[442] ?? DecodeAndCache(442, 31236, 0));
+
+        public static string GetText444() => 
+            (CachedStrings[444] ?? DecodeAndCache(444, 31236, 0));
+
+        public static string GetText448() => 
+            (CachedStrings[448] ?? DecodeAndCache(448, 31236, 0));
+
+        public static string GetText452() => 
+            (CachedStrings[452] ?? DecodeAndCache(452, 31236, 0));
+
+        public static string GetText453() => 
+            (CachedStrings[453] ?? DecodeAndCache(453, 31236, 0));
+
+        public static string GetText455() => 
+            (CachedStrings[455] ?? DecodeAndCache(455, 31236, 0));
+
+        public static string GetText456() => 
+            (CachedStrings[456] ?? DecodeAndCache(456, 31236, 0));
+
+        public static string GetText457() => 
+            (CachedStrings[457] ?? DecodeAndCache(457, 31236, 0));
+
+        public static string GetText458() => 
+            (CachedStrings[458] ?? DecodeAndCache(458, 31236, 0));
+
+        public static string GetText459() => 
+            (CachedStrings[459] ?? DecodeAndCache(459, 31236, 0));
+
+        public static string GetText460() => 
+            (CachedStrings[460] ?? DecodeAndCache(460, 31236, 0));
+
+        public static string GetText461() => 
+            (CachedStrings[461] ?? DecodeAndCache(461, 31236, 0));
+
+        public static string GetText462() => 
+            (CachedStrings[462] ?? DecodeAndCache(462, 31236, 0));
+
+        public static string GetText463() => 
+            (CachedStrings[463] ?? DecodeAndCache(463, 31236, 0));
+
+        public static string GetText464() => 
+            (CachedStrings[464] ?? DecodeAndCache(464, 31236, 0));
+
+        public static string GetText465() => 
+            (CachedStrings[465] ?? DecodeAndCache(465, 31236, 0));
+
+        public static string GetText466() => 
+            (CachedStrings[466] ?? DecodeAndCache(466, 31236, 0));
+
+        public static string GetText467() => 
+            (CachedStrings[467] ?? DecodeAndCache(467, 31236, 0));
+
+        public static string GetText468() => 
+            (CachedStrings[468] ?? DecodeAndCache(468, 31236, 0));
+
+        public static string GetText469() => 
+            (CachedStrings[469] ?? DecodeAndCache(469, 31236, 0));
+
+        public static string GetText470() => 
+            (CachedStrings[470] ?? DecodeAndCache(470, 31236, 0));
+
+        public static string GetText471() => 
+            (CachedStrings[471] ?? DecodeAndCache(471, 31236, 0));
+
+        public static string GetText472() => 
+            (CachedStrings[472] ?? DecodeAndCache(472, 31236, 0));
+
+        public static string GetText473() => 
+            (CachedStrings[473] ?? DecodeAndCache(473, 31236, 0));
+
+        public static string GetText494() => 
+            (CachedStrings[494] ?? DecodeAndCache(494, 31236, 0));
+
+        public static string GetText500() => 
+            (CachedStrings[500] ?? DecodeAndCache(500, 31236, 0));
+
+        public static string GetText503() => 
+            (CachedStrings[503] ?? DecodeAndCache(503, 31236, 0));
+
+        public static string GetText508() => 
+            (CachedStrings[508] ?? DecodeAndCache(508, 31236, 0));
+
+        public static string GetText513() => 
+            (CachedStrings[513] ?? DecodeAndCache(513, 31236, 0));
+
+        public static string GetText514() => 
+            (CachedStrings[514] ?? DecodeAndCache(514, 31236, 0));
+
+        public static string GetText515() => 
+            (CachedStrings[515] ?? DecodeAndCache(515, 31236, 0));
+
+        public static string GetText516() => 
+            (CachedStrings[516] ?? DecodeAndCache(516, 31236, 0));
+
+        public static string GetText517() => 
+            (CachedStrings[517] ?? DecodeAndCache(517, 31236, 0));
+
+        public static string GetText518() => 
+            (CachedStrings[518] ?? DecodeAndCache(518, 31236, 0));
+
+        public static string GetText519() => 
+            (CachedStrings[519] ?? DecodeAndCache(519, 31236, 0));
+
+        public static string GetText520() => 
+            (CachedStrings[520] ?? DecodeAndCache(520, 31236, 0));
+
+        public static string GetText521() => 
+            (CachedStrings[521] ?? DecodeAndCache(521, 31236, 0));
+
+        public static string GetText522() => 
+            (CachedStrings[522] ?? DecodeAndCache(522, 31236, 0));
+
+        public static string GetText523() => 
+            (CachedStrings[523] ?? DecodeAndCache(523, 31236, 0));
+
+        public static string GetText524() => 
+            (CachedStrings[524] ?? DecodeAndCache(524, 31236, 0));
+
+        public static string GetText525() => 
+            (CachedStrings[525] ?? DecodeAndCache(525, 31236, 0));
+
+        public static string GetText526() => 
+            (CachedStrings[526] ?? DecodeAndCache(526, 31236, 0));
+
+        public static string GetText527() => 
+            (CachedStrings[527] ?? DecodeAndCache(527, 31236, 0));
+
+        public static string GetText528() => 
+            (CachedStrings[528] ?? DecodeAndCache(528, 31236, 0));
+
+        public static string GetText529() => 
+            (CachedStrings[529] ?? DecodeAndCache(529, 31236, 0));
+
+        public static string GetText530() => 
+            (CachedStrings[530] ?? DecodeAndCache(530, 31236, 0));
+
+        public static string GetText531() => 
+            (CachedStrings[531] ?? DecodeAndCache(531, 31236, 0));
+
+        public static string GetText532() => 
+            (CachedStrings[532] ?? DecodeAndCache(532, 31236, 0));
+
+        public static string GetText533() => 
+            (CachedStrings[533] ?? DecodeAndCache(533, 31236, 0));
+
+        public static string GetText534() => 
+            (CachedStrings[534] ?? DecodeAndCache(534, 31236, 0));
+
+        public static string GetText535() => 
+            (CachedStrings[535] ?? DecodeAndCache(535, 31236, 0));
+
+        public static string GetText536() => 
+            (CachedStrings[536] ?? DecodeAndCache(536, 31236, 0));
+
+        public static string GetText537() => 
+            (CachedStrings[537] ?? DecodeAndCache(537, 31236, 0));
+
+        public static string GetText538() => 
+            (CachedStrings[538] ?? DecodeAndCache(538, 31236, 0));
+
+        public static string GetText539() => 
+            (CachedStrings[539] ?? DecodeAndCache(539, 31236, 0));
+
+        public static string GetText540() => 
+            (CachedStrings[540] ?? DecodeAndCache(540, 31236, 0));
+
+        public static string GetText541() => 
+            (CachedStrings[541] ?? DecodeAndCache(541, 31236, 0));
+
+        public static string GetText542() => 
+            (CachedStrings[542] ?? DecodeAndCache(542, 31236, 0));
+
+        public static string GetText543() => 
+            (CachedStrings[543] ?? DecodeAndCache(543, 31236, 0));
+
+        public static string GetText544() => 
+            (CachedStrings[544] ?? DecodeAndCache(544, 31236, 0));
+
+        public static string GetText545() => 
+            (CachedStrings[545] ?? DecodeAndCache(545, 31236, 0));
+
+        public static string GetText546() => 
+            (CachedStrings[546] ?? DecodeAndCache(546, 31236, 0));
+
+        public static string GetText547() => 
+            (CachedStrings[547] ?? DecodeAndCache(547, 31236, 0));
+
+        public static string GetText548() => 
+            (CachedStrings[548] ?? DecodeAndCache(548, 31236, 0));
+
+        public static string GetText549() => 
+            (CachedStrings[549] ?? DecodeAndCache(549, 31236, 0));
+
+        public static string GetText550() => 
+            (CachedStrings[550] ?? DecodeAndCache(550, 31236, 0));
+
+        public static string GetText551() => 
+            (CachedStrings[551] ?? DecodeAndCache(551, 31236, 0));
+
+        public static string GetText552() => 
+            (CachedStrings[552] ?? DecodeAndCache(552, 31236, 0));
+
+        public static string GetText553() => 
+            (CachedStrings[553] ?? DecodeAndCache(553, 31236, 0));
+
+        public static string GetText554() => 
+            (CachedStrings[554] ?? DecodeAndCache(554, 31236, 0));
+
+        public static string GetText555() => 
+            (CachedStrings[555] ?? DecodeAndCache(555, 31236, 0));
+
+        public static string GetText556() => 
+            (CachedStrings[556] ?? DecodeAndCache(556, 31236, 0));
+
+        public static string GetText557() => 
+            (CachedStrings[557] ?? DecodeAndCache(557, 31236, 0));
+
+        public static string GetText558() => 
+            (CachedStrings[558] ?? DecodeAndCache(558, 31236, 0));
+
+        public static string GetText559() => 
+            (CachedStrings[559] ?? DecodeAndCache(559, 31236, 0));
+
+        public static string GetText560() => 
+            (CachedStrings[560] ?? DecodeAndCache(560, 31236, 0));
+
+        public static string GetText561() => 
+            (CachedStrings[561] ?? DecodeAndCache(561, 31236, 0));
+
+        public static string GetText562() => 
+            (CachedStrings[562] ?? DecodeAndCache(562, 31236, 0));
+
+        public static string GetText563() => 
+            (CachedStrings[563] ?? DecodeAndCache(563, 31236, 0));
+
+        public static string GetText564() => 
+            (CachedStrings[564] ?? DecodeAndCache(564, 31236, 0));
+
+        public static string GetText565() => 
+            (CachedStrings[565] ?? DecodeAndCache(565, 31236, 0));
+
+        public static string GetText566() => 
+            (CachedStrings[566] ?? DecodeAndCache(566, 31236, 0));
+
+        public static string GetText567() => 
+            (CachedStrings[567] ?? DecodeAndCache(567, 31236, 0));
+
+        public static string GetText568() => 
+            (CachedStrings[568] ?? DecodeAndCache(568, 31236, 0));
+
+        public static string GetText569() => 
+            (CachedStrings[569] ?? DecodeAndCache(569, 31236, 0));
+
+        public static string GetText570() => 
+            (CachedStrings[570] ?? DecodeAndCache(570, 31236, 0));
+
+        public static string GetText571() => 
+            (CachedStrings[571] ?? DecodeAndCache(571, 31236, 0));
+
+        public static string GetText572() => 
+            (CachedStrings[572] ?? DecodeAndCache(572, 31236, 0));
+
+        public static string GetText573() => 
+            (CachedStrings[573] ?? DecodeAndCache(573, 31236, 0));
+
+        public static string GetText575() => 
+            (CachedStrings[575] ?? DecodeAndCache(575, 31236, 0));
+
+        public static string GetText578() => 
+            (CachedStrings[578] ?? DecodeAndCache(578, 31236, 0));
+
+        public static string GetText585() => 
+            (CachedStrings[585] ?? DecodeAndCache(585, 31236, 0));
+
+        public static string GetText586() => 
+            (CachedStrings[586] ?? DecodeAndCache(586, 31236, 0));
+
+        public static string GetText592() => 
+            (CachedStrings[592] ?? DecodeAndCache(592, 31236, 0));
+
+        public static string GetText594() => 
+            (CachedStrings[594] ?? DecodeAndCache(594, 31236, 0));
+
+        public static string GetText595() => 
+            (CachedStrings[595] ?? DecodeAndCache(595, 31236, 0));
+
+        public static string GetText596() => 
+            (CachedStrings[596] ?? DecodeAndCache(596, 31236, 0));
+
+        public static string GetText597() => 
+            (CachedStrings[597] ?? DecodeAndCache(597, 31236, 0));
+
+        public static string GetText598() => 
+            (CachedStrings[598] ?? DecodeAndCache(598, 31236, 0));
+
+        public static string GetText599() => 
+            (CachedStrings[599] ?? DecodeAndCache(599, 31236, 0));
+
+        public static string GetText601() => 
+            (CachedStrings[601] ?? DecodeAndCache(601, 31236, 0));
+
+        public static string GetText602() => 
+            (CachedStrings[602] ?? DecodeAndCache(602, 31236, 0));
+
+        public static string GetText606() => 
+            (CachedStrings[606] ?? DecodeAndCache(606, 31236, 0));
+
+        public static string GetText608() => 
+            (CachedStrings[608] ?? DecodeAndCache(608, 31236, 0));
+
+        public static string GetText615() => 
+            (CachedStrings[615] ?? DecodeAndCache(615, 31236, 0));
+
+        public static string GetText617() => 
+            (CachedStrings[617] ?? DecodeAndCache(617, 31236, 0));
+
+        public static string GetText618() => 
+            (CachedStrings[618] ?? DecodeAndCache(618, 31236, 0));
+
+        public static string GetText619() => 
+            (CachedStrings[619] ?? DecodeAndCache(619, 31236, 0));
+
+        public static string GetText621() => 
+            (CachedStrings[621] ?? DecodeAndCache(621, 31236, 0));
+
+        public static string GetText622() => 
+            (CachedStrings[622] ?? DecodeAndCache(622, 31236, 0));
+
+        public static string GetText623() => 
+            (CachedStrings[623] ?? DecodeAndCache(623, 31236, 0));
+
+        public static string GetText624() => 
+            (CachedStrings[624] ?? DecodeAndCache(624, 31236, 0));
+
+        public static string GetText625() => 
+            (CachedStrings[625] ?? DecodeAndCache(625, 31236, 0));
+
+        public static string GetText626() => 
+            (CachedStrings[626] ?? DecodeAndCache(626, 31236, 0));
+
+        public static string GetText627() => 
+            (CachedStrings[627] ?? DecodeAndCache(627, 31236, 0));
+
+        public static string GetText628() => 
+            (CachedStrings[628] ?? DecodeAndCache(628, 31236, 0));
+
+        public static string GetText629() => 
+            (CachedStrings[629] ?? DecodeAndCache(629, 31236, 0));
+
+        public static string GetText630() => 
+            (CachedStrings[630] ?? DecodeAndCache(630, 31236, 0));
+
+        public static string GetText631() => 
+            (CachedStrings[631] ?? DecodeAndCache(631, 31236, 0));
+
+        public static string GetText632() => 
+            (CachedStrings[632] ?? DecodeAndCache(632, 31236, 0));
+
+        public static string GetText634() => 
+            (CachedStrings[634] ?? DecodeAndCache(634, 31236, 0));
+
+        public static string GetText635() => 
+            (CachedStrings[635] ?? DecodeAndCache(635, 31236, 0));
+
+        public static string GetText636() => 
+            (CachedStrings[636] ?? DecodeAndCache(636, 31236, 0));
+
+        public static string GetText637() => 
+            (CachedStrings[637] ?? DecodeAndCache(637, 31236, 0));
+
+        public static string GetText638() => 
+            (CachedStrings[638] ?? DecodeAndCache(638, 31236, 0));
+
+        public static string GetText639() => 
+            (CachedStrings[639] ?? DecodeAndCache(639, 31236, 0));
+
+        public static string GetText640() => 
+            (CachedStrings[640] ?? DecodeAndCache(640, 31236, 0));
+
+        public static string GetText641() => 
+            (CachedStrings[641] ?? DecodeAndCache(641, 31236, 0));
+
+        public static string GetText642() => 
+            (CachedStrings[642] ?? DecodeAndCache(642, 31236, 0));
+
+        public static string GetText643() => 
+            (CachedStrings[643] ?? DecodeAndCache(643, 31236, 0));
+
+        public static string GetText644() => 
+            (CachedStrings[644] ?? DecodeAndCache(644, 31236, 0));
+
+        public static string GetText654() => 
+            (CachedStrings[654] ?? DecodeAndCache(654, 31236, 0));
+
+        public static string GetText656() => 
+            (CachedStrings[656] ?? DecodeAndCache(656, 31236, 0));
+
+        public static string GetText657() => 
+            (CachedStrings[657] ?? DecodeAndCache(657, 31236, 0));
+
+        public static string GetText661() => 
+            (CachedStrings[661] ?? DecodeAndCache(661, 31236, 0));
+
+        public static string GetText662() => 
+            (CachedStrings[662] ?? DecodeAndCache(662, 31236, 0));
+
+        public static string GetText663() => 
+            (CachedStrings[663] ?? DecodeAndCache(663, 31236, 0));
+
+        public static string GetText664() => 
+            (CachedStrings[664] ?? DecodeAndCache(664, 31236, 0));
+
+        public static string GetText665() => 
+            (CachedStrings[665] ?? DecodeAndCache(665, 31236, 0));
+
+        public static string GetText666() => 
+            (CachedStrings[666] ?? DecodeAndCache(666, 31236, 0));
+
+        public static string GetText667() => 
+            (CachedStrings[667] ?? DecodeAndCache(667, 31236, 0));
+
+        public static string GetText668() => 
+            (CachedStrings[668] ?? DecodeAndCache(668, 31236, 0));
+
+        public static string GetText669() => 
+            (CachedStrings[669] ?? DecodeAndCache(669, 31236, 0));
+
+        public static string GetText670() => 
+            (CachedStrings[670] ?? DecodeAndCache(670, 31236, 0));
+
+        public static string GetText671() => 
+            (CachedStrings[671] ?? DecodeAndCache(671, 31236, 0));
+
+        public static string GetText672() => 
+            (CachedStrings[672] ?? DecodeAndCache(672, 31236, 0));
+
+        public static string GetText673() => 
+            (CachedStrings[673] ?? DecodeAndCache(673, 31236, 0));
+
+        public static string GetText674() => 
+            (CachedStrings[674] ?? DecodeAndCache(674, 31236, 0));
+
+        public static string GetText675() => 
+            (CachedStrings[675] ?? DecodeAndCache(675, 31236, 0));
+
+        public static string GetText676() => 
+            (CachedStrings[676] ?? DecodeAndCache(676, 31236, 0));
+
+        public static string GetText677() => 
+            (CachedStrings[677] ?? DecodeAndCache(677, 31236, 0));
+
+        public static string GetText678() => 
+            (CachedStrings[678] ?? DecodeAndCache(678, 31236, 0));
+
+        public static string GetText679() => 
+            (CachedStrings[679] ?? DecodeAndCache(679, 31236, 0));
+
+        public static string GetText680() => 
+            (CachedStrings[680] ?? DecodeAndCache(680, 31236, 0));
+
+        public static string GetText681() => 
+            (CachedStrings[681] ?? DecodeAndCache(681, 31236, 0));
+
+        public static string GetText682() => 
+            (CachedStrings[682] ?? DecodeAndCache(682, 31236, 0));
+
+        public static string GetText683() => 
+            (CachedStrings[683] ?? DecodeAndCache(683, 31236, 0));
+
+        public static string GetText684() => 
+            (CachedStrings[684] ?? DecodeAndCache(684, 31236, 0));
+
+        public static string GetText685() => 
+            (CachedStrings[685] ?? DecodeAndCache(685, 31236, 0));
+
+        public static string GetText686() => 
+            (CachedStrings[686] ?? DecodeAndCache(686, 31236, 0));
+
+        public static string GetText687() => 
+            (CachedStrings[687] ?? DecodeAndCache(687, 31236, 0));
+
+        public static string GetText688() => 
+            (CachedStrings[688] ?? DecodeAndCache(688, 31236, 0));
+
+        public static string GetText689() => 
+            (CachedStrings[689] ?? DecodeAndCache(689, 31236, 0));
+
+        public static string GetText690() => 
+            (CachedStrings[690] ?? DecodeAndCache(690, 31236, 0));
+
+        public static string GetText691() => 
+            (CachedStrings[691] ?? DecodeAndCache(691, 31236, 0));
+
+        public static string GetText692() => 
+            (CachedStrings[692] ?? DecodeAndCache(692, 31236, 0));
+
+        public static string GetText693() => 
+            (CachedStrings[693] ?? DecodeAndCache(693, 31236, 0));
+
+        public static string GetText694() => 
+            (CachedStrings[694] ?? DecodeAndCache(694, 31236, 0));
+
+        public static string GetText695() => 
+            (CachedStrings[695] ?? DecodeAndCache(695, 31236, 0));
+
+        public static string GetText696() => 
+            (CachedStrings[696] ?? DecodeAndCache(696, 31236, 0));
+
+        public static string GetText697() => 
+            (CachedStrings[697] ?? DecodeAndCache(697, 31236, 0));
+
+        public static string GetText698() => 
+            (CachedStrings[698] ?? DecodeAndCache(698, 31236, 0));
+
+        public static string GetText699() => 
+            (CachedStrings[699] ?? DecodeAndCache(699, 31236, 0));
+
+        public static string GetText700() => 
+            (CachedStrings[700] ?? DecodeAndCache(700, 31236, 0));
+
+        public static string GetText701() => 
+            (CachedStrings[701] ?? DecodeAndCache(701, 31236, 0));
+
+        public static string GetText702() => 
+            (CachedStrings[702] ?? DecodeAndCache(702, 31236, 0));
+
+        public static string GetText703() => 
+            (CachedStrings[703] ?? DecodeAndCache(703, 31236, 0));
+
+        public static string GetText704() => 
+            (CachedStrings[704] ?? DecodeAndCache(704, 31236, 0));
+
+        public static string GetText705() => 
+            (CachedStrings[705] ?? DecodeAndCache(705, 31236, 0));
+
+        public static string GetText706() => 
+            (CachedStrings[706] ?? DecodeAndCache(706, 31236, 0));
+
+        public static string GetText707() => 
+            (CachedStrings[707] ?? DecodeAndCache(707, 31236, 0));
+
+        public static string GetText708() => 
+            (CachedStrings[708] ?? DecodeAndCache(708, 31236, 0));
+
+        public static string GetText709() => 
+            (CachedStrings[709] ?? DecodeAndCache(709, 31236, 0));
+
+        public static string GetText710() => 
+            (CachedStrings[710] ?? DecodeAndCache(710, 31236, 0));
+
+        public static string GetText711() => 
+            (CachedStrings[711] ?? DecodeAndCache(711, 31236, 0));
+
+        public static string GetText712() => 
+            (CachedStrings[712] ?? DecodeAndCache(712, 31236, 0));
+
+        public static string GetText713() => 
+            (CachedStrings[713] ?? DecodeAndCache(713, 31236, 0));
+
+        public static string GetText714() => 
+            (CachedStrings[714] ?? DecodeAndCache(714, 31236, 0));
+
+        public static string GetText715() => 
+            (CachedStrings[715] ?? DecodeAndCache(715, 31236, 0));
+
+        public static string GetText716() => 
+            (CachedStrings[716] ?? DecodeAndCache(716, 31236, 0));
+
+        public static string GetText717() => 
+            (CachedStrings[717] ?? DecodeAndCache(717, 31236, 0));
+
+        public static string GetText718() => 
+            (CachedStrings[718] ?? DecodeAndCache(718, 31236, 0));
+
+        public static string GetText719() => 
+            (CachedStrings[719] ?? DecodeAndCache(719, 31236, 0));
+
+        public static string GetText720() => 
+            (CachedStrings[720] ?? DecodeAndCache(720, 31236, 0));
+
+        public static string GetText721() => 
+            (CachedStrings[721] ?? DecodeAndCache(721, 31236, 0));
+
+        public static string GetText722() => 
+            (CachedStrings[722] ?? DecodeAndCache(722, 31236, 0));
+
+        public static string GetText723() => 
+            (CachedStrings[723] ?? DecodeAndCache(723, 31236, 0));
+
+        public static string GetText724() => 
+            (CachedStrings[724] ?? DecodeAndCache(724, 31236, 0));
+
+        public static string GetText725() => 
+            (CachedStrings[725] ?? DecodeAndCache(725, 31236, 0));
+
+        public static string GetText726() => 
+            (CachedStrings[726] ?? DecodeAndCache(726, 31236, 0));
+
+        public static string GetText727() => 
+            (CachedStrings[727] ?? DecodeAndCache(727, 31236, 0));
+
+        public static string GetText728() => 
+            (CachedStrings[728] ?? DecodeAndCache(728, 31236, 0));
+
+        public static string GetText729() => 
+            (CachedStrings[729] ?? DecodeAndCache(729, 31236, 0));
     }
 }

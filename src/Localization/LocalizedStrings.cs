@@ -1,0 +1,6 @@
+namespace IceCreamCalculator
+{
+    internal class LocalizedStrings : Localization.StringTable
+    {
+    }
+}
