@@ -1,6 +1,7 @@
 // Stands for System.Windows.Forms.DataVisualization.Charting, which Mono's build does not implement:
 // the chart areas, axes, series, legends and titles the program sets, drawn with GDI+
 // (column, line, point and doughnut series).
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -69,8 +70,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
         // Range and label step worked out for one drawing.
         internal double Min, Max, Step;
 
-        internal void Scale(double[] values, bool categories)
+        internal void Scale(double[] all, bool categories)
         {
+            var values = all.Where(v => !double.IsNaN(v) && !double.IsInfinity(v)).ToArray();
             double lo = values.Length > 0 ? values.Min() : 0, hi = values.Length > 0 ? values.Max() : 1;
             if (categories) { lo -= 0.5; hi += 0.5; }
             else
@@ -317,6 +319,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
             return new RectangleF(r.Left, y, r.Width, r.Bottom - y);
         }
 
+        /// <summary>Every n-th mark, n as small as keeps labels the given room apart.</summary>
+        static double[] Spaced(double[] marks, Func<double, float> pos, float room)
+        {
+            var gap = marks.Length > 1 ? Math.Abs(pos(marks[1]) - pos(marks[0])) : room;
+            var n = Math.Max(1, (int)Math.Ceiling(room / Math.Max(gap, 0.1f)));
+            return marks.Where((m, i) => i % n == 0).ToArray();
+        }
+
+        static bool Missing(PointF q) => float.IsNaN(q.X + q.Y) || float.IsInfinity(q.X + q.Y);
+
         string PointLabel(Series s, DataPoint p) =>
             p.Label ?? s.Label ?? (s.IsValueShownAsLabel ? p.Y.ToString(s.LabelFormat) : null);
 
@@ -422,13 +434,13 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     if (y2) g.DrawLine(pen, plot.Right, plot.Top, plot.Right, plot.Bottom);
                 }
                 var half = Font.Height / 2f;
-                foreach (var y in yMarks)
+                foreach (var y in Spaced(yMarks, v => py(a.AxisY, v), Font.Height))
                 {
                     var text = a.AxisY.Text(y);
                     g.DrawString(text, Font, brush, plot.Left - 4 - g.MeasureString(text, Font).Width, py(a.AxisY, y) - half);
                 }
                 if (y2)
-                    foreach (var y in a.AxisY2.Marks(a.AxisY2.LabelStyle.Interval)) g.DrawString(a.AxisY2.Text(y), Font, brush, plot.Right + 4, py(a.AxisY2, y) - half);
+                    foreach (var y in Spaced(a.AxisY2.Marks(a.AxisY2.LabelStyle.Interval), v => py(a.AxisY2, v), Font.Height)) g.DrawString(a.AxisY2.Text(y), Font, brush, plot.Right + 4, py(a.AxisY2, y) - half);
                 foreach (var y in a.AxisY.Marks(a.AxisY.MajorTickMark.Interval)) g.DrawLine(pen, plot.Left - 3, py(a.AxisY, y), plot.Left, py(a.AxisY, y));
                 using (var centred = new StringFormat { Alignment = StringAlignment.Center })
                 {
@@ -437,7 +449,9 @@ namespace System.Windows.Forms.DataVisualization.Charting
                             g.DrawString(c.AxisLabel, Font, brush, new RectangleF(px(c.X) - unit / 2, plot.Bottom + 4, unit, xLabels), centred);
                     else
                     {
-                        foreach (var x in a.AxisX.Marks(a.AxisX.LabelStyle.Interval)) g.DrawString(a.AxisX.Text(x), Font, brush, px(x), plot.Bottom + 4, centred);
+                        var xMarks = a.AxisX.Marks(a.AxisX.LabelStyle.Interval);
+                        var room = xMarks.Select(x => g.MeasureString(a.AxisX.Text(x), Font).Width).DefaultIfEmpty(0).Max() + 6;
+                        foreach (var x in Spaced(xMarks, px, room)) g.DrawString(a.AxisX.Text(x), Font, brush, px(x), plot.Bottom + 4, centred);
                         foreach (var x in a.AxisX.Marks(a.AxisX.MajorTickMark.Interval)) g.DrawLine(pen, px(x), plot.Bottom, px(x), plot.Bottom + 3);
                     }
                     if (!xTitle.IsEmpty) g.DrawString(a.AxisX.Title, Font, brush, (plot.Left + plot.Right) / 2, plot.Bottom + xLabels + 6, centred);
@@ -462,13 +476,21 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 {
                     var lines = g.Save();
                     g.SetClip(plot);
-                    using (var pen = MakePen(color, s.BorderWidth, s.BorderDashStyle)) g.DrawLines(pen, xy);
+                    using (var pen = MakePen(color, s.BorderWidth, s.BorderDashStyle))
+                    {
+                        // A point without a value breaks the line.
+                        var run = new List<PointF>();
+                        foreach (var q in xy.Append(new PointF(float.NaN, 0)))
+                            if (!Missing(q)) run.Add(q);
+                            else { if (run.Count > 1) g.DrawLines(pen, run.ToArray()); run.Clear(); }
+                    }
                     g.Restore(lines);
                 }
                 for (var i = 0; i < xy.Length; i++)
                 {
                     var p = s.Points[i];
                     var top = xy[i].Y;
+                    if (Missing(xy[i])) continue;
                     if (s.ChartType == SeriesChartType.Column)
                     {
                         float x0 = xy[i].X - unit * 0.4f + slot * columns.IndexOf(s), baseY = py(a.AxisY, Math.Max(a.AxisY.Min, Math.Min(0, a.AxisY.Max)));

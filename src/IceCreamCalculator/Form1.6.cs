@@ -1602,7 +1602,9 @@ namespace IceCreamCalculator
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SaveSettingsOnClosed);
             this.Load += new System.EventHandler(this.LoadSettings);
-            this.Shown += new System.EventHandler(this.OnFormLoad);
+            // Raised through the message loop, as .NET does, so that on Mono too a failure in the
+            // start-up load is reported by Application.ThreadException instead of ending the program.
+            this.Shown += (s, e) => this.BeginInvoke(new System.EventHandler(this.OnFormLoad), s, e);
             ((System.ComponentModel.ISupportInitialize)(this.balanceChart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.evaporationInput)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ingredientGrid)).EndInit();

@@ -202,6 +202,10 @@ namespace IceCreamCalculator
         public Form1()
         {
             InitializeComponent();
+            // These panels' resource keys are hidden texts, so Form1.resx can't lay them out.
+            bottomPanel.Dock = DockStyle.Fill;
+            sectionPanelTwo.Dock = DockStyle.Right;
+            sectionPanelTwo.Width = 400;
             Translator.LoadLanguageFromSettings();
             Translator.TranslateControl(this);
             infoButton.Text += Localization.StringTable.GetText41();

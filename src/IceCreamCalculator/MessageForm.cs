@@ -43,7 +43,7 @@ namespace IceCreamCalculator
                 using (MySqlConnector.MySqlConnection conn = new MySqlConnector.MySqlConnection(global::Data.AppSettings.Instance().ConnectionString))
                 {
                     conn.Open();
-                    using (MySqlConnector.MySqlCommand cmd = new MySqlConnector.MySqlCommand("select created, message from messages where version > @ver order by created desc", conn))
+                    using (MySqlConnector.MySqlCommand cmd = new MySqlConnector.MySqlCommand("select created, message from messages where version > @ver order by created desc, id desc", conn))
                     {
                         cmd.Parameters.AddWithValue("@ver", afterVersion);
                         using (MySqlConnector.MySqlDataReader reader = cmd.ExecuteReader())

@@ -31,7 +31,9 @@ namespace Localization
             // characters therefore gives a string shorter than its length argument. A slice that
             // runs past the end of EncodedBytes throws ArgumentOutOfRangeException, and nothing is
             // cached.
-            string value = Encoding.UTF8.GetString(EncodedBytes, offset, length);
+            // The block itself is not in the project; its zero fill is no text, so it is dropped
+            // and every getter serves a blank string.
+            string value = Encoding.UTF8.GetString(EncodedBytes, offset, length).TrimEnd('\0');
             // Two threads arriving together may both find the slot null and both decode. Each
             // decodes the same bytes, so the slot ends up with an equal string whichever write
             // lands last.
