@@ -21,6 +21,13 @@ namespace Data
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // As .NET does and Mono doesn't: a failed handler is shown in the error dialog, which
+            // goes on or quits.
+            Application.ThreadException += (s, e) =>
+            {
+                if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort)
+                    Application.Exit();
+            };
             MainForm = new IceCreamCalculator.Form1();
             Application.Run(MainForm);
         }

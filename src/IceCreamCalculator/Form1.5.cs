@@ -410,7 +410,24 @@ namespace IceCreamCalculator
                                
                                new ToolStripMenuItem(LocalizedLabels.Calculator, LocalizedResources.LoadBitmap03(), OpenHelpClick),
                                new ToolStripMenuItem(StringTable.JB(), LocalizedResources.LoadBitmap08(), ImportRecipesClick),
-                               new ToolStripMenuItem(LocalizedLabels.BakersPercentage,LocalizedResources.LoadBitmap02(),ShowBakersPercentageClick)
+                               new ToolStripMenuItem(LocalizedLabels.BakersPercentage,LocalizedResources.LoadBitmap02(),ShowBakersPercentageClick),
+                               new ToolStripMenuItem(LocalizedLabels.New, null, OnStandardRecipeClick),
+                               new ToolStripMenuItem(LocalizedLabels.Compare, null, OpenRecipeFromDisk),
+                               new ToolStripMenuItem(LocalizedLabels.SyncRecipe, null, SyncRecipeClick),
+                               new ToolStripMenuItem(LocalizedLabels.ShareRecipe, null, ShareRecipe),
+                               new ToolStripMenuItem(LocalizedLabels.Sort, null, SortIngredients),
+                               new ToolStripMenuItem(LocalizedLabels.Balance, null, BalanceClick),
+                               new ToolStripMenuItem(LocalizedLabels.Columns, null, (s, a) => GridSelectForm.Apply()),
+                               new ToolStripMenuItem(LocalizedLabels.ExportToExcel, null, ExportToExcel),
+                               new ToolStripMenuItem(LocalizedLabels.Preview, null, PrintPreview),
+                               new ToolStripMenuItem(LocalizedLabels.Produce, null, (s, a) => ProduceForm.Apply()),
+                               new ToolStripMenuItem(LocalizedLabels.Product, null, (s, a) => { using (var productForm = new ProductForm()) productForm.ShowDialog(); }),
+                               new ToolStripMenuItem(LocalizedLabels.LegacyRecipe, null,
+                                 new ToolStripMenuItem(LocalizedLabels.SugarLab, null, SugarLabClick),
+                                 new ToolStripMenuItem(LocalizedLabels.Print, null, PrintLegacyRecipeClick),
+                                 new ToolStripMenuItem(LocalizedLabels.EditIngredient, null, EditLegacyIngredientClick)),
+                               new ToolStripMenuItem(LocalizedLabels.Help, null, OpenHelpLink),
+                               new ToolStripMenuItem(LocalizedLabels.Homepage, null, (s, a) => OpenHomepageLink(s, null))
                              };
       var contextMenuStrip = new ContextMenuStrip
       {
@@ -424,6 +441,89 @@ namespace IceCreamCalculator
     private void ShowBakersPercentageClick(object sender, EventArgs e)
     {
       BakersPercentageForm.Apply(currentRecipe);
+    }
+
+    private void BalanceClick(object sender, EventArgs e)
+    {
+      focusPanel.Focus();
+      var recipe = BalanceForm.Apply(currentRecipe, CompareInfo);
+      if (recipe != null)
+      {
+        recipe.UndoHistory = new UndoRedo(currentRecipe.UndoHistory);
+        currentRecipe = recipe;
+        currentRecipe.NeedSave = true;
+        currentRecipe.AddUndo();
+        RefreshRecipe();
+      }
+    }
+
+    private void SyncRecipeClick(object sender, EventArgs e)
+    {
+      focusPanel.Focus();
+      using (var syncRecipe = new SyncRecipe(currentRecipe))
+      {
+        syncRecipe.ShowDialog();
+      }
+      RefreshRecipe();
+    }
+
+    /// <summary>
+    /// The older Recipe class comes only from a recipe file in its format; null when cancelled.
+    /// </summary>
+    private static Recipe LoadLegacyRecipe()
+    {
+      using (var openFileDialog = new OpenFileDialog { Filter = StringTable.iJ() })
+      {
+        return openFileDialog.ShowDialog() == DialogResult.OK ? Recipe.Load(openFileDialog.FileName) : null;
+      }
+    }
+
+    private void SugarLabClick(object sender, EventArgs e)
+    {
+      var recipe = LoadLegacyRecipe();
+      if (recipe != null)
+      {
+        SugarLabForm.Apply(recipe);
+      }
+    }
+
+    private void PrintLegacyRecipeClick(object sender, EventArgs e)
+    {
+      var recipe = LoadLegacyRecipe();
+      if (recipe == null)
+      {
+        return;
+      }
+      var rows = new List<List<string>> { new List<string> { LocalizedLabels.Ingredient, LocalizedLabels.Weight, LocalizedLabels.Wpr } };
+      foreach (var data in recipe.Calc(true).GetIngredients(recipe.ingredients))
+      {
+        rows.Add(new List<string> { data.Name, data.Value1, data.Value2 });
+      }
+      global::IceCreamCalculator.PrintRecipe.Apply(recipe, rows);
+    }
+
+    /// <summary>
+    /// Lists the file's ingredients at the cursor; an edited one is saved back into the file.
+    /// </summary>
+    private void EditLegacyIngredientClick(object sender, EventArgs e)
+    {
+      var recipe = LoadLegacyRecipe();
+      if (recipe == null)
+      {
+        return;
+      }
+      var contextMenuStrip = new ContextMenuStrip();
+      foreach (var ingredient in recipe.ingredients)
+      {
+        contextMenuStrip.Items.Add(ingredient.Name, null, (s, a) =>
+        {
+          if (EditIngredientForm.Apply(ingredient, Recipe.CreateIngredientLibrary().ingredients, false, out _))
+          {
+            recipe.Save(recipe.Filename);
+          }
+        });
+      }
+      contextMenuStrip.Show(Cursor.Position);
     }
 
     private void ImportRecipesClick(object sender, EventArgs e)

@@ -55,6 +55,7 @@ namespace IceCreamCalculator
             // DoubleBuffered is not public on DataGridView, so it is set through reflection to
             // reduce flicker while rows are rebuilt.
             typeof(DataGridView).GetProperty("DoubleBuffered", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(recipeGrid, true, null);
+            templateList.ContextMenuStrip = new ContextMenuStrip { Items = { new ToolStripMenuItem(LocalizedLabels.DesignTemplate, null, (s, a) => DesignTemplateForm.Apply(BuildTemplateValues(true))), new ToolStripMenuItem(LocalizedLabels.TableCreator, null, (s, a) => TableCreator.Apply()) } };
         }
         /// <summary>
         /// Shows the dialog modally and, once it closes, passes back any recipes it recorded for

@@ -67,6 +67,7 @@ namespace IceCreamCalculator
         public static string AreYouSureQ => Get(nameof(AreYouSureQ));
         public static string Back => Get(nameof(Back));
         public static string BakersPercentage => Get(nameof(BakersPercentage));
+        public static string Balance => Get(nameof(Balance));
         public static string Base1Name => Get(nameof(Base1Name));
         public static string Base2Name => Get(nameof(Base2Name));
         public static string Base50 => Get(nameof(Base50));
@@ -91,6 +92,7 @@ namespace IceCreamCalculator
         public static string CloseTab => Get(nameof(CloseTab));
         public static string CocoaFat => Get(nameof(CocoaFat));
         public static string CocoaSolids => Get(nameof(CocoaSolids));
+        public static string Columns => Get(nameof(Columns));
         public static string CommaSeparatedValues => Get(nameof(CommaSeparatedValues));
         public static string Compare => Get(nameof(Compare));
         public static string Contains => Get(nameof(Contains));
@@ -119,6 +121,7 @@ namespace IceCreamCalculator
         public static string Delete => Get(nameof(Delete));
         public static string DeleteCategory => Get(nameof(DeleteCategory));
         public static string DeleteThisIngredientFromTheDBQ => Get(nameof(DeleteThisIngredientFromTheDBQ));
+        public static string DesignTemplate => Get(nameof(DesignTemplate));
         public static string DoneDotCaps => Get(nameof(DoneDotCaps));
         public static string Dots => Get(nameof(Dots));
         public static string DownloadingLatestVersion => Get(nameof(DownloadingLatestVersion));
@@ -137,6 +140,7 @@ namespace IceCreamCalculator
         public static string Error => Get(nameof(Error));
         public static string EstimatedDensity => Get(nameof(EstimatedDensity));
         public static string EstimatedMaxOverrun => Get(nameof(EstimatedMaxOverrun));
+        public static string ExportToExcel => Get(nameof(ExportToExcel));
         public static string Fat => Get(nameof(Fat));
         public static string Fiber => Get(nameof(Fiber));
         public static string FileDoesNotExist => Get(nameof(FileDoesNotExist));
@@ -155,8 +159,10 @@ namespace IceCreamCalculator
         public static string GramPermL => Get(nameof(GramPermL));
         public static string HandleIngredients => Get(nameof(HandleIngredients));
         public static string Hardness => Get(nameof(Hardness));
+        public static string Help => Get(nameof(Help));
         public static string HF => Get(nameof(HF));
         public static string Hide => Get(nameof(Hide));
+        public static string Homepage => Get(nameof(Homepage));
         public static string IceCream => Get(nameof(IceCream));
         public static string IceCreamVolume => Get(nameof(IceCreamVolume));
         public static string Importing => Get(nameof(Importing));
@@ -176,6 +182,7 @@ namespace IceCreamCalculator
         public static string Lactose => Get(nameof(Lactose));
         public static string Language => Get(nameof(Language));
         public static string LastModified => Get(nameof(LastModified));
+        public static string LegacyRecipe => Get(nameof(LegacyRecipe));
         public static string LoadingDatabase => Get(nameof(LoadingDatabase));
         public static string Makes => Get(nameof(Makes));
         public static string MergeDuplicateIngredientsQ => Get(nameof(MergeDuplicateIngredientsQ));
@@ -219,6 +226,8 @@ namespace IceCreamCalculator
         public static string PressPreviewFirst => Get(nameof(PressPreviewFirst));
         public static string Preview => Get(nameof(Preview));
         public static string Print => Get(nameof(Print));
+        public static string Produce => Get(nameof(Produce));
+        public static string Product => Get(nameof(Product));
         public static string ProfileSaved => Get(nameof(ProfileSaved));
         public static string Protein => Get(nameof(Protein));
         public static string RCPX => Get(nameof(RCPX));
@@ -242,12 +251,14 @@ namespace IceCreamCalculator
         public static string ServingTemp => Get(nameof(ServingTemp));
         public static string ServingTempGelato => Get(nameof(ServingTempGelato));
         public static string SettingsEditTypeNormal => Get(nameof(SettingsEditTypeNormal));
+        public static string ShareRecipe => Get(nameof(ShareRecipe));
         public static string Shellfish => Get(nameof(Shellfish));
         public static string Sodium => Get(nameof(Sodium));
         public static string SoftBase => Get(nameof(SoftBase));
         public static string SomeIngredientsNotVerified => Get(nameof(SomeIngredientsNotVerified));
         public static string Sorbet => Get(nameof(Sorbet));
         public static string SorbetStrawberryOne => Get(nameof(SorbetStrawberryOne));
+        public static string Sort => Get(nameof(Sort));
         public static string Soybeans => Get(nameof(Soybeans));
         public static string SQLITE_ID => Get(nameof(SQLITE_ID));
         public static string Stabilizers => Get(nameof(Stabilizers));
@@ -258,9 +269,12 @@ namespace IceCreamCalculator
         public static string StandardDatabase => Get(nameof(StandardDatabase));
         public static string Sugar => Get(nameof(Sugar));
         public static string SugarAlcohol => Get(nameof(SugarAlcohol));
+        public static string SugarLab => Get(nameof(SugarLab));
         public static string SugarReductionPowderB5050 => Get(nameof(SugarReductionPowderB5050));
         public static string SuperPremium => Get(nameof(SuperPremium));
+        public static string SyncRecipe => Get(nameof(SyncRecipe));
         public static string SystemNeedsRestart => Get(nameof(SystemNeedsRestart));
+        public static string TableCreator => Get(nameof(TableCreator));
         public static string ThereIsNoUndoQ => Get(nameof(ThereIsNoUndoQ));
         public static string ThisIngredientIsNotInTheDB => Get(nameof(ThisIngredientIsNotInTheDB));
         public static string Total => Get(nameof(Total));

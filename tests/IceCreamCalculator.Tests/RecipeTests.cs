@@ -1,0 +1,92 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+using Xunit;
+
+namespace IceCreamCalculator.Tests
+{
+    public class RecipeTests
+    {
+        static Ingredient2 Ing(string name, double w, double fat, double solids, double msnf, double pac, double cost = 0)
+        {
+            Ingredient2 i = new Ingredient2 { Name = name, Weight = w };
+            i.MilkFat.Val = i.TotalFat.Val = fat;
+            i.TotalSolids.Val = solids;
+            i.MSNF.Val = msnf;
+            i.PAC.Val = pac;
+            i.CostPerKg.Val = cost;
+            return i;
+        }
+
+        // Loading a recipe sets NeedSave, which refreshes the main form's label: an unbuilt form
+        // with an empty tab strip takes that call.
+        static void NeedMainForm()
+        {
+            if (Data.Program.MainForm != null) return;
+            Form1 f = (Form1)FormatterServices.GetUninitializedObject(typeof(Form1));
+            GC.SuppressFinalize(f);
+            typeof(Form1).GetField("recipeTabs", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, new TabControl());
+            Data.Program.MainForm = f;
+        }
+
+        [Fact]
+        public void CollectionWeighsCostsAndSurvivesFile()
+        {
+            Recipe2 a = new Recipe2 { Name = "Base" };
+            a.ingredients.Add(Ing("Milk", 100, 0.035, 0.12, 0.087, 0.047, 2));
+            a.ingredients.Add(Ing("Sugar", 300, 0, 1, 0, 1, 4));
+            RecipeCollection c = new RecipeCollection { Name = "Box" };
+            c.recipes.Add(a);
+            c.weights.Add(300);
+            c.recipes.Add(new Recipe2 { Name = "Empty" });
+            c.weights.Add(200);
+            Assert.Equal(500, c.Weight);
+            Assert.Equal("1000.00", c.WeightStr(2));
+            // (100*2 + 300*4) / 400 = 3.5 per g, 300 g, 2 units; the weightless recipe costs nothing.
+            Assert.Equal("2100.00", c.CostStr(2));
+
+            NeedMainForm();
+            string file = Path.GetTempFileName();
+            try
+            {
+                c.Save(file);
+                RecipeCollection r = RecipeCollection.Load(file);
+                Assert.Equal("Box", r.Name);
+                Assert.Equal(new[] { 300.0, 200.0 }, r.weights);
+                Assert.Equal(300, r.recipes[0].ingredients[1].Weight);
+                Assert.Equal(2, r.info.Count);
+                Assert.Equal("2100.00", r.CostStr(2));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+            Assert.Throws<FileNotFoundException>(() => RecipeCollection.Load(file));
+        }
+
+        [Fact]
+        public void CalcMixesTotalsAndFreezingPoint()
+        {
+            Recipe2 r = new Recipe2();
+            r.ingredients.Add(Ing("Milk", 600, 0.035, 0.1219, 0.0869, 0.0473));
+            r.ingredients.Add(Ing("Cream", 200, 0.35, 0.4086, 0.0586, 0.0319));
+            r.ingredients.Add(Ing("Sucrose", 200, 0, 1, 0, 1));
+            // Fat 21 + 70 = 91 g, solids 73.14 + 81.72 + 200 = 354.86 g, water 645.14 g,
+            // PAC 234.76 g: 36.389 per 100 g water gives -2.1866, MSNF 63.86 * 2.37 / 645.14 -0.2346.
+            RecipeInfo2 i = r.Calc(false);
+            Assert.Equal(9.1, i.Mix.TotalFat.PW, 6);
+            Assert.Equal(35.486, i.Mix.TotalSolids.PW, 6);
+            Assert.Equal(645.14, i.Mix.FinalWater, 6);
+            Assert.Equal(363.89, i.PACn, 2);
+            Assert.Equal(-2.42, i.FP, 2);
+            // 10 % evaporation: 900 g left, 545.14 g water.
+            r.Evaportation = 0.1;
+            i = r.Calc(false);
+            Assert.Equal(10.11, i.Mix.TotalFat.PW, 2);
+            Assert.Equal(545.14, i.Mix.FinalWater, 6);
+            Assert.Equal(-2.92, i.FP, 2);
+        }
+    }
+}
