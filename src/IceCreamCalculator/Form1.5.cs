@@ -189,7 +189,7 @@ namespace IceCreamCalculator
 
     void RefreshRecipeClick(object sender, EventArgs e)
     {
-      ArrangePanels(null, null);
+      ArrangePanels(sender, e);
        
     }
 

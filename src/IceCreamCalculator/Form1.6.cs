@@ -1602,9 +1602,13 @@ namespace IceCreamCalculator
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.OnFormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SaveSettingsOnClosed);
             this.Load += new System.EventHandler(this.LoadSettings);
-            // Raised through the message loop, as .NET does, so that on Mono too a failure in the
-            // start-up load is reported by Application.ThreadException instead of ending the program.
-            this.Shown += (s, e) => this.BeginInvoke(new System.EventHandler(this.OnFormLoad), s, e);
+            // Raised through the message loop, as .NET does; a failure in the start-up load is
+            // handed to Application.ThreadException, which Mono's invoke would drop.
+            this.Shown += (s, e) => this.BeginInvoke(new System.Windows.Forms.MethodInvoker(() =>
+            {
+                try { this.OnFormLoad(s, e); }
+                catch (System.Exception ex) { System.Windows.Forms.Application.OnThreadException(ex); }
+            }));
             ((System.ComponentModel.ISupportInitialize)(this.balanceChart)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.evaporationInput)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ingredientGrid)).EndInit();

@@ -845,7 +845,7 @@ namespace IceCreamCalculator
             PanelName = StringTable.GetText3();
             LoadDefaultPanels();
             RefreshRecipeRows();
-            ArrangePanels(null, null);
+            ArrangePanels(sender, e);
             SavePanels(panelControls);
         }
 

@@ -88,5 +88,41 @@ namespace IceCreamCalculator.Tests
             Assert.Equal(545.14, i.Mix.FinalWater, 6);
             Assert.Equal(-2.92, i.FP, 2);
         }
+
+        [Fact]
+        public void SugarLabListsTheSugarsOfALegacyRecipeFile()
+        {
+            Recipe r = new Recipe();
+            r.ingredients.Add(Ingredient.Milk(850));
+            r.ingredients.Add(Ingredient.Sucrose(100));
+            r.ingredients.Add(Ingredient.Dextrose(50));
+            NeedMainForm();
+            string file = Path.GetTempFileName();
+            try
+            {
+                r.Save(file);
+                using (SugarLabForm f = new SugarLabForm(Recipe.Load(file)))
+                {
+                    BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                    typeof(SugarLabForm).GetMethod("SugarLabForm_Load", flags).Invoke(f, new object[] { f, EventArgs.Empty });
+                    DataGridView grid = (DataGridView)typeof(SugarLabForm).GetField("dataGridView2", flags).GetValue(f);
+                    // Per 1000 g of mix: sucrose PAC 1.0 and POD 1.0, dextrose PAC 1.9 and POD 0.7.
+                    Assert.Equal(2, grid.Rows.Count);
+                    Assert.Equal(new object[] { "Sucrose", "100.0", "100.00", "100.00" }, Cells(grid.Rows[0]));
+                    Assert.Equal(new object[] { "Dextrose", "50.0", "95.00", "35.00" }, Cells(grid.Rows[1]));
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        static object[] Cells(DataGridViewRow row)
+        {
+            object[] cells = new object[row.Cells.Count];
+            for (int i = 0; i < cells.Length; i++) cells[i] = row.Cells[i].Value;
+            return cells;
+        }
     }
 }
