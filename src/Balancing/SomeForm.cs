@@ -125,6 +125,7 @@ namespace Balancing {
 					break;
 				}
 			}
+			best = objective(weights, false);
 			iterationCount = 0;
 			step = 0.25;
 			while (step > 0.00001) {
