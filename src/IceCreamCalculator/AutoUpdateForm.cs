@@ -75,8 +75,8 @@ namespace IceCreamCalculator
 
             ICEAPI.LogUsageToDatabase(_version);
             Process p = new Process();
-            p.StartInfo.FileName = deploymentTempFile;
-            p.StartInfo.Arguments = "/q";
+            p.StartInfo.FileName = "msiexec.exe";
+            p.StartInfo.Arguments = "/i \"" + deploymentTempFile + "\" /q";
             p.StartInfo.UseShellExecute = false;
             p.StartInfo.RedirectStandardOutput = true;
             p.StartInfo.RedirectStandardError = true;
