@@ -11,14 +11,20 @@ namespace IceCreamCalculator
             _target = target;
         }
 
+        private static double Rel(double t, double v)
+        {
+            var d = Math.Abs(t - v);
+            return t == 0 ? d : d / t;
+        }
+
         private double Err(RecipeInfo2 q, Ingredient2 t)
         {
-            var e = Math.Abs(t.Energy.Val - q.Mix.Energy.Val) / t.Energy.Val;
-            var f = Math.Abs(t.TotalFat.Val - q.Mix.TotalFat.Val) / t.TotalFat.Val;
-            var c = Math.Abs(t.Carbohydrates.Val - q.Mix.Carbohydrates.Val) / t.Carbohydrates.Val;
-            var s = Math.Abs(t.TotalSugars.Val - q.Mix.TotalSugars.Val) / t.TotalSugars.Val;
-            var p = Math.Abs(t.Protein.Val - q.Mix.Protein.Val) / t.Protein.Val;
-            var x = Math.Abs(t.Salt.Val - q.Mix.Salt.Val) / t.Salt.Val;
+            var e = Rel(t.Energy.Val, q.Mix.Energy.Val);
+            var f = Rel(t.TotalFat.Val, q.Mix.TotalFat.Val);
+            var c = Rel(t.Carbohydrates.Val, q.Mix.Carbohydrates.Val);
+            var s = Rel(t.TotalSugars.Val, q.Mix.TotalSugars.Val);
+            var p = Rel(t.Protein.Val, q.Mix.Protein.Val);
+            var x = Rel(t.Salt.Val, q.Mix.Salt.Val);
 
             return e * e + f * f + c * c + s * s + p * p + x * x; 
         }
