@@ -72,7 +72,7 @@ namespace IceCreamCalculator
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
-            if (_PAC >= 0)
+            if (_PAC >= 0 && !double.IsInfinity(_PAC))
                 _i.PAC.Val = _PAC * 0.01;
             if (_POD >= 0)
                 _i.POD.Val = _POD * 0.01;
