@@ -95,6 +95,7 @@ namespace IceCreamCalculator
             int row = (sender as DataGridViewComboBoxEditingControl).EditingControlRowIndex;
             if (row < 0) return;
             int index = (sender as DataGridViewComboBoxEditingControl).SelectedIndex;
+            if (index < 0) return;
             // The combo items were added in the same order as ars, so SelectedIndex indexes ars
             // directly. A copy is stored so that edits in the row never change the loaded list.
             ChocolateIngredient ingredient = new ChocolateIngredient(ars[index]);
