@@ -206,7 +206,7 @@ namespace IceCreamCalculator
                 // on bad input.
                 double d = ParseDouble(textMl.Text);
                 VolumeConverter.VSubstance s = VolumeConverter.VSubstance.CUSTOM;
-                if (gramsPerMilliliter <= 0.0)
+                if (gramsPerMilliliter <= 0.0 || comboSubstance.SelectedIndex < comboSubstance.Items.Count - 1)
                     s = (VolumeConverter.VSubstance)comboSubstance.SelectedIndex;
                 Grams = VolumeConverter.Convert(s, VolumeConverter.VUnit.ML, d, gramsPerMilliliter);
                 labelAnswer.Text = Grams.ToString(StringTable.GetText101(), CultureInfo.InvariantCulture) + StringTable.GetText50();
