@@ -298,6 +298,10 @@ namespace IceCreamCalculator
 				// Column 0 shows translated captions; its item position maps back to the
 				// untranslated key in allkeys, which was filled in the same order.
 				int inx = (((DataGridViewComboBoxCell)dgv.Rows[i].Cells[0]).Items.IndexOf(row.Rows[i].Cells[0].Value));
+				if (inx < 0)
+				{
+					continue;
+				}
 				string key = allkeys[inx];
 				string val = "";
 				if (row.Rows[i].Cells[1].Value != null)
@@ -537,6 +541,10 @@ namespace IceCreamCalculator
 		void ComboBox_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int editingRowIndex = ((DataGridViewComboBoxEditingControl)sender).EditingControlRowIndex;
+			if (((ComboBox)sender).SelectedItem == null)
+			{
+				return;
+			}
 			string val = ((ComboBox)sender).SelectedItem.ToString();
 			// Picking an ingredient fills the caption only when it is empty, so a typed caption is
 			// kept.
