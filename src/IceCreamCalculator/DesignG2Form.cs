@@ -68,7 +68,7 @@ namespace IceCreamCalculator
             string prefix = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Application.ProductName);
             // Index 0 is always the built-in default list, and the custom lists follow.
             G2List.Add(new KeyValuePair<string, List<string>>(LocalizedLabels.Default, GetDefaultG2()));
-            foreach (var i in Directory.GetFiles(prefix, "*.g2"))
+            foreach (var i in Directory.Exists(prefix) ? Directory.GetFiles(prefix, "*.g2") : new string[0])
             {
                 this.G2List.Add(LoadFromFile(i));
             }
@@ -306,6 +306,7 @@ namespace IceCreamCalculator
             string prefix = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), Application.ProductName);
             // All .g2 files are removed and every custom list is rewritten. Lists deleted in the
             // dialog therefore disappear from disk, and renamed keys leave no stale file.
+            Directory.CreateDirectory(prefix);
             foreach (var i in Directory.GetFiles(prefix, "*.g2"))
             {
                 File.Delete(i);
