@@ -577,8 +577,15 @@ namespace IceCreamCalculator
 
     private void Design_TextObject_FormClosing(object sender, FormClosingEventArgs e)
     {
-      // Saves on every close; if the preview is still showing at that point, the replaced values
-      // are saved in place of the tags.
+      // Saves on every close; if the preview is still showing at that point, the tags are
+      // restored first.
+      if (!normalTest)
+      {
+        templates.Clear();
+        templates.AddRange(templatesBackup);
+        templatesBackup.Clear();
+        normalTest = true;
+      }
       Save();
     }
   }
