@@ -546,8 +546,8 @@ namespace IceCreamCalculator
 		private void UpdateSolidsFromTotalFat1_8Button_Click(object sender, EventArgs e)
 		{
 			double fat = StringToDouble(FatEdit);
-			// For example, fat 10% gives 0.14, shown as "14.0".
-			double hf = fat * 1.4;
+			// For example, fat 10% gives 0.18, shown as "18.0".
+			double hf = fat * 1.8;
 			HFEdit.Text = (hf * 100.0f).ToString("n1", CultureInfo.InvariantCulture);
 		}
 
@@ -803,7 +803,7 @@ namespace IceCreamCalculator
 			this.Tips.SetToolTip(this.ReplaceDBButton, "Adds (if the original is a custom ingredient) or replaces (if it\'s an external da" +
         "tabase ingredient)only this ingredient in the database.");
 			this.ReplaceDBButton.UseVisualStyleBackColor = true;
-			this.ReplaceDBButton.Click += new System.EventHandler(this.UpdateMSNF2_Click);
+			this.ReplaceDBButton.Click += new System.EventHandler(this.ReplaceDBButton_Click);
 			// 
 			// OpenBaseIngAnalysisButton
 			// 
@@ -1291,7 +1291,7 @@ namespace IceCreamCalculator
 			this.UpdateLactoseButton.TabIndex = 3;
 			this.UpdateLactoseButton.Text = "From MSNF";
 			this.UpdateLactoseButton.UseVisualStyleBackColor = true;
-			this.UpdateLactoseButton.Click += new System.EventHandler(this.DBButton_Click);
+			this.UpdateLactoseButton.Click += new System.EventHandler(this.UpdateMSNF_Click);
 			// 
 			// UpdateHFButton
 			// 
