@@ -188,6 +188,7 @@ namespace IceCreamCalculator
         private void buttonPrint_Click(object sender, EventArgs e)
         {
             PrintDialog pd = new PrintDialog();
+            pd.Document = printDocument1;
             if (pd.ShowDialog() != DialogResult.OK)
                 return;
             
@@ -233,7 +234,7 @@ namespace IceCreamCalculator
             SendMessage(rtfl_external.Handle, 11, IntPtr.Zero, IntPtr.Zero);
 
             //Stop sending of events:
-            _rtfevmask = SendMessage(this.Handle, 1093, IntPtr.Zero, IntPtr.Zero);
+            _rtfevmask = SendMessage(rtfl_external.Handle, 1093, IntPtr.Zero, IntPtr.Zero);
         }
         /// <summary>
         /// This must run after BeginUpdate, because it restores the event mask that BeginUpdate
