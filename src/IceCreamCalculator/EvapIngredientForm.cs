@@ -87,7 +87,7 @@ namespace IceCreamCalculator
             double ePC = 100.0 * (1.0 - fW / iW);
             this.tbTargetWaterPercent.Text = ePC.ToString(StringTable.GetText26(), CultureInfo.InvariantCulture);
 
-            this.KeptMilkRestWeight.Text = ((ingredient.Water.Val * iW)).ToString(StringTable.GetText26(), CultureInfo.InvariantCulture);
+            this.KeptMilkRestWeight.Text = ((iW - ingredient.Water.Val * iW)).ToString(StringTable.GetText26(), CultureInfo.InvariantCulture);
             // Kept water is the ingredient's water (Water.Val as a fraction of weight) minus the
             // mass boiled off. With 0.88 water, 1000 g down to 800 g: 880 - 200 = 680 g.
             this.WaterWeightKeeped.Text = ((ingredient.Water.Val * iW) - (iW - fW)).ToString(StringTable.GetText26(), CultureInfo.InvariantCulture);
