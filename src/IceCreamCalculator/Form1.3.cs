@@ -229,7 +229,9 @@ namespace IceCreamCalculator
                     {
                         currentRecipe.BalanceWeight(d, -1);
                         currentRecipe.NeedSave = true;
+                        isUpdating = true;
                         RefreshIngredientRows();
+                        isUpdating = false;
                         currentRecipe.AddUndo();
                         RefreshRecipeRows();
                     }
