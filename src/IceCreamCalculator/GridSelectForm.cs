@@ -110,6 +110,7 @@ namespace IceCreamCalculator
                 { StringTable.GetText192(), false },
                 { StringTable.GetText193(), false },
                 { StringTable.GetText158(), true },
+                { StringTable.GetText813(), false },
                 { StringTable.GetText814(), false },
                 { StringTable.GetText815(), false },
                 { StringTable.GetText194(), false },
