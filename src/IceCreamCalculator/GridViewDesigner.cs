@@ -390,7 +390,7 @@ namespace IceCreamCalculator
             foreach (var levelZero in cache)
             {
                 var column = this.DataGridView.Columns[levelZero.Name];
-
+                if (column == null) continue;
                 checkedListBox1.Items.Add(levelZero, levelZero.Visible);
             }
 
@@ -400,7 +400,7 @@ namespace IceCreamCalculator
             foreach (var levelZero in cache)
             {
                 var column = this.DataGridView.Columns[levelZero.Name];
-                if (levelZero.Visible)
+                if (levelZero.Visible && column != null)
                 {
                     AddButton(column, levelZero);
                 }
