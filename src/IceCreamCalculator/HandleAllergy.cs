@@ -218,7 +218,7 @@ namespace IceCreamCalculator
 
                             foreach(var iig in ig.Ingredients)
                             {
-                                if(iig.Name == key)
+                                if(Translator.GetString(iig.Name) == key)
                                     lst.Add(iig);
                             }
 
@@ -306,7 +306,7 @@ namespace IceCreamCalculator
                 {
                     foreach(var iig in igg.Ingredients)
                     {
-                        if(iig.Name == oldKey)
+                        if(Translator.GetString(iig.Name) == oldKey)
                             iig.Name = newKey;
                     }
                 }
@@ -317,7 +317,7 @@ namespace IceCreamCalculator
                 {
                     foreach(var iig in igg.Allergy)
                     {
-                        if(iig.Name == oldKey)
+                        if(Translator.GetString(iig.Name) == oldKey)
                             iig.Name = newKey;
                     }
                 }
