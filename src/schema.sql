@@ -59,7 +59,6 @@ CREATE TABLE IF NOT EXISTS log (
   ip VARCHAR(255) NOT NULL DEFAULT '',
   country VARCHAR(255) NOT NULL DEFAULT ''
 ) DEFAULT CHARSET=utf8mb4;
-INSERT INTO log (idingredients) SELECT 0 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM log);
 
 -- Older ingredient editor (Ingredient.UpdateInDatabase/SaveToDatabase): ratios are fractions.
 CREATE TABLE IF NOT EXISTS ICIngredient (

@@ -266,7 +266,7 @@ namespace IceCreamCalculator
                     using (MySqlConnector.MySqlCommand cmd = new MySqlConnector.MySqlCommand())
                     {
                         cmd.Connection = conn;
-                        cmd.CommandText = "UPDATE log set idingredients=@n, user=@user, ip=@ip, country=@country";
+                        cmd.CommandText = "INSERT INTO log (idingredients, user, ip, country) VALUES (@n, @user, @ip, @country)";
                         MySqlConnector.MySqlParameter p1 = new MySqlConnector.MySqlParameter("@n", MySqlConnector.MySqlDbType.Int32);
                         MySqlConnector.MySqlParameter p2 = new MySqlConnector.MySqlParameter("@user", MySqlConnector.MySqlDbType.Text);
                         MySqlConnector.MySqlParameter p3 = new MySqlConnector.MySqlParameter("@ip", MySqlConnector.MySqlDbType.Text);
