@@ -209,6 +209,11 @@ namespace IceCreamCalculator
 			this.G2Name = r.G2Name;
 			this.HFServingTemp = r.HFServingTemp;
 			this.Overrun = r.Overrun;
+			this.rateOverall = r.rateOverall;
+			this.rateTexture = r.rateTexture;
+			this.rateBody = r.rateBody;
+			this.rateTaste = r.rateTaste;
+			this.rateColor = r.rateColor;
 			foreach (Ingredient2 ingredient in r.ingredients)
 			{
 				this.ingredients.Add(new Ingredient2(ingredient));
@@ -258,6 +263,7 @@ namespace IceCreamCalculator
 			catch
 			{
 				fileStream.Close();
+				throw;
 			}
 			fileStream.Close();
 			this.NeedSave = false;
