@@ -490,7 +490,7 @@ namespace IceCreamCalculator
             {
                 mConnection.Open();
                 {                    // set the command text of the command to execute this event
-                    using (var cmd = new MySqlCommand("insert into ICIngredient (ICIngredientID) Values(0) " + DBID.ToString(CultureInfo.InvariantCulture), mConnection))
+                    using (var cmd = new MySqlCommand("insert into ICIngredient (ICIngredientID) Values(0)", mConnection))
                     {			// execute the command
                         cmd.CommandType = CommandType.Text;
                         cmd.ExecuteNonQuery();
@@ -532,8 +532,7 @@ namespace IceCreamCalculator
             insertrow += GramPerML.ToString("F4", CultureInfo.InvariantCulture) + ",";
             insertrow += HF.ToString("F4", CultureInfo.InvariantCulture) + ",";
 
-            insertrow += MSNF.ToString("F4", CultureInfo.InvariantCulture) + ",";
-            insertrow += "0";
+            insertrow += MSNF.ToString("F4", CultureInfo.InvariantCulture);
             insertrow += ")";
             to_insert.Add(insertrow);
             builder.Append(string.Join(",\n", to_insert));
