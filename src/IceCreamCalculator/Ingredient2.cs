@@ -1282,10 +1282,12 @@ namespace IceCreamCalculator
                 {
                     cmd.CommandType = System.Data.CommandType.Text;
 
-                    cmd.ExecuteNonQuery(); //changes number of rows if new unique string
+                    int rows = cmd.ExecuteNonQuery(); //changes number of rows if new unique string
+                    if (rows <= 0)
+                        throw new InvalidOperationException(LocalizedLabels.IngredientAlreadyExists);
 
                     // LastInsertedId is cast to int, and the follow-up save needs a positive id.
-                    // If no row is inserted, DBID may not point at a new row.
+                    // If no row is inserted, an exception is thrown before DBID is changed.
                     this.DBID = (int)cmd.LastInsertedId;
 
                 }
