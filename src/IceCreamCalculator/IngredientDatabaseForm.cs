@@ -589,6 +589,7 @@ namespace IceCreamCalculator
                 }
                 if (!exists)
                 {
+                    TranslateCategories[newCategory] = newCategory;
                     int ct = comboboxCategory.Items.Add(newCategory);
                     comboboxCategory.SelectedIndex = ct;
                     return;
