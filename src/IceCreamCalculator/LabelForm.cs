@@ -332,6 +332,7 @@ namespace IceCreamCalculator
             }
 
             recipeGrid.Rows.RemoveAt(selectrowid);
+            UpdateTotals();
             // After removing the last row, the selection moves up one row. With no rows left,
             // nothing is selected.
             if(selectrowid>=recipeGrid.Rows.Count)
@@ -915,8 +916,12 @@ namespace IceCreamCalculator
                     ReplaceTag(name, ti.Sodium.FormatAmountMg(ti.Sodium.Val, servingsizeweight, 1) + UnitSuffix(StringTable.GetText1351()), f, values);
                 else if (name==StringTable.GetText1509())
                     ReplaceTag(name, ti.Salt.FormatAmount(ti.Salt.Val, servingsizeweight, 1) + UnitSuffix(StringTable.GetText1293()), f, values);
+                else if (name==StringTable.GetText1510())
+                    ReplaceTag(name, ti.Polyols.FormatAmount(ti.Polyols.Val, servingsizeweight, 1) + UnitSuffix(StringTable.GetText1293()), f, values);
                 else if (name==StringTable.GetText552())
                     ReplaceTag(name, ti.Carbohydrates.FormatAmount(ti.Carbohydrates.Val, servingsizeweight, 1) + UnitSuffix(StringTable.GetText1293()), f, values);
+                else if (name==StringTable.GetText1511())
+                    ReplaceTag(name, ti.CarbohydratesEU.FormatAmount(ti.CarbohydratesEU.Val, servingsizeweight, 1) + UnitSuffix(StringTable.GetText1293()), f, values);
                 else if (name==StringTable.GetText553())
                     ReplaceTag(name, ti.Fiber.FormatAmount(ti.Fiber.Val, servingsizeweight, 1) + UnitSuffix(StringTable.GetText1293()), f, values);
                 else if (name==StringTable.GetText554())
