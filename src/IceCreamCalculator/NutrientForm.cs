@@ -320,9 +320,9 @@ namespace IceCreamCalculator
                     i.MilkFat.Val = i.TotalFat.Val;
                     i.Lactose.Val = i.TotalSugars.Val - i.AddedSugars.Val;
                     glucose = i.AddedSugars.Val;
-                    // Fat, solids, sugars and protein minus milk fat. Since MilkFat equals
-                    // TotalFat here, this is the non-fat milk solids.
-                    i.MSNF.Val = i.OtherSolids.Val + i.TotalFat.Val + i.TotalSugars.Val + i.Protein.Val - i.MilkFat.Val;
+                    // Lactose, protein and other solids, as in recalc_nutrients, make up the
+                    // non-fat milk solids.
+                    i.MSNF.Val = i.Lactose.Val + i.Protein.Val + i.OtherSolids.Val;
                 }
                 else
                     if (rad_Milk_with_Sucrose.Checked)
@@ -382,12 +382,13 @@ namespace IceCreamCalculator
         }
 
         /// <summary>
-        /// Resets every box and the portion size. initial_PortionSize is left unchanged, so the
-        /// next portion-size validation scales relative to the old size.
+        /// Resets every box and the portion size. initial_PortionSize follows the reset size, so
+        /// the next portion-size validation scales relative to it.
         /// </summary>
         private void btn_pull_Click(object sender, EventArgs e)
         {
             txt_PortionSize.Text = StringTable.GetText828();
+            initial_PortionSize = ICEAPI.GetWeight(txt_PortionSize.Text);
             txt_kcal.Text = StringTable.GetText63();
             txt_FatContent.Text = StringTable.GetText63();
             txt_satFatContent.Text = StringTable.GetText63();
@@ -428,8 +429,9 @@ namespace IceCreamCalculator
             // indirectly.
             _changing_portionsize = true;
             double portion_size = ICEAPI.GetWeight(txt_PortionSize.Text);
-            double f = portion_size/initial_PortionSize;
+            double f = (portion_size > 0 && initial_PortionSize > 0) ? portion_size/initial_PortionSize : 1;
 
+            txt_RecalcedWaterContent.Text = (ICEAPI.GetWeight(txt_RecalcedWaterContent.Text) * f).ToString(ICEDatabase.df_N, CultureInfo.InvariantCulture);
             txt_kcal.Text = (ICEAPI.GetWeight(txt_kcal.Text) * f).ToString(ICEDatabase.df_N, CultureInfo.InvariantCulture);
             txt_FatContent.Text = (ICEAPI.GetWeight(txt_FatContent.Text) * f).ToString(ICEDatabase.df_N, CultureInfo.InvariantCulture);
             txt_satFatContent.Text = (ICEAPI.GetWeight(txt_satFatContent.Text) * f).ToString(ICEDatabase.df_N, CultureInfo.InvariantCulture);
