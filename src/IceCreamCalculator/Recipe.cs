@@ -234,9 +234,11 @@ namespace IceCreamCalculator
             {
                 reader.Serialize(file, this);
             }
-            catch
+            catch (Exception e)
             {
                 file.Close();
+                MessageBox.Show(e.Message);
+                return;
             }
             file.Close();
             NeedSave = false;
