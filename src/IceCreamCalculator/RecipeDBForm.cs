@@ -522,9 +522,8 @@ namespace IceCreamCalculator
         //--------------------------------------------------------------------------------------
         int RecipeExists(string filename)
         {
-            foreach (DataGridViewRow rw in this.recipesDGV.Rows)
+            foreach (Recipe2 rc in this.recipelistcopy)
             {
-                Recipe2 rc = (Recipe2)rw.Cells[0].Tag;
                 if (rc.Filename == filename)
                     return rc.SQLITEID; 
             }
