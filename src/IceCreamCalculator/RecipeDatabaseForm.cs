@@ -484,6 +484,8 @@ namespace IceCreamCalculator
             r.Name = LocalizedLabels.Noname;
 
             List<Recipe2> recipes = new List<Recipe2>();
+            if (hideopen)
+                recipes = null;
 
             if (RCPXForm.Apply(r, recipes))
             {
@@ -491,6 +493,13 @@ namespace IceCreamCalculator
                 _DBRecipes.Add(r);
                 ShowDBRecipes(); // resort
                 ScrollTo(r);
+                if ( hideopen == false && recipes.Count > 0 )
+                {
+                    foreach(Recipe2 rec in recipes )
+                    {
+                        Form1.MainForm.OpenRecipe(rec);
+                    }
+                }
             }
         }
 
