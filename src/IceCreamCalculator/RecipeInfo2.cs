@@ -132,7 +132,7 @@ namespace IceCreamCalculator
             }
             else
             {
-                data.Add(new RecipeData(StringTable.FreezerSetpointLabel(), ICEAPI.CtoFS(setpoint), setpoint, true));
+                data.Add(new RecipeData(StringTable.FreezerSetpointLabel(), ICEAPI.CtoFS(SetpointFromPac(Mix.PAC.PW)), setpoint, true));
             }
             data.Add(new RecipeData(StringTable.EnergyLabel(), Mix.Energy.PWStr + StringTable.EnergyUnit(), Mix.Energy.PW));
             // Protein.Val is a fraction, so 400 per unit equals 4 energy units per gram on a 100 g
