@@ -165,14 +165,14 @@ namespace IceCreamCalculator {
         }
 
         private void newente_Validating(object sender, DataGridViewCellValidatingEventArgs e) {
-            if (e.ColumnIndex > 0) {
+            if (e.ColumnIndex > 1) {
                 // The total row is not checked against the freeze flag or parsed here.
                 if (e.RowIndex >= WorkingRecipe.ingredients.Count) {
                     return;
                 }
                 // Values in frozen rows cannot be edited; the edit is refused while the box is
                 // ticked.
-                if (grd.Rows[e.RowIndex].Cells[0].Value != null && (bool)grd.Rows[e.RowIndex].Cells[0].Value) {
+                if (grd.IsCurrentCellDirty && grd.Rows[e.RowIndex].Cells[0].Value != null && (bool)grd.Rows[e.RowIndex].Cells[0].Value) {
                     e.Cancel = true;
                     return;
                 }
@@ -193,7 +193,7 @@ namespace IceCreamCalculator {
 
         private void cellvalidated(object sender, DataGridViewCellEventArgs e) {
 
-            if (e.ColumnIndex < 1)
+            if (e.ColumnIndex < 2)
                 return;
             if (e.RowIndex >= WorkingRecipe.ingredients.Count)
                 return;
