@@ -32,7 +32,7 @@ namespace IceCreamCalculator
 			if (e.ColumnIndex != 3)
 				return;
 
-			if (m_weightchanges.Count <= 0)
+			if (m_weightchanges.Count <= 0 || m_weightchanges2.Count <= e.RowIndex)
 				return;
 
 			using (Pen arrowpen = new Pen(Color.Red, 1))
