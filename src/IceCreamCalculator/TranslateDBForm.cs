@@ -249,7 +249,7 @@ namespace IceCreamCalculator
 
                             // Try to update the row...
 
-                            cmd.CommandText = "UPDATE " + QuoteIdentifier(dbname) + " SET Value1 = @value WHERE Key1 LIKE @key;";
+                            cmd.CommandText = "UPDATE " + QuoteIdentifier(dbname) + " SET Value1 = @value WHERE Key1 = @key;";
                             // Kept so the error box can show which statement failed. It stays
                             // "N/A" if the failure comes before any statement is set.
                             query = cmd.CommandText;
@@ -305,7 +305,7 @@ namespace IceCreamCalculator
 
                         // Try to update the row...
 
-                        cmd.CommandText = "UPDATE " + QuoteIdentifier(SelectedLanguage) + " SET Value1 = @value WHERE Key1 LIKE @key;";
+                        cmd.CommandText = "UPDATE " + QuoteIdentifier(SelectedLanguage) + " SET Value1 = @value WHERE Key1 = @key;";
                         query= cmd.CommandText;
                 
                         if (cmd.ExecuteNonQuery()<=0)
