@@ -367,10 +367,10 @@ namespace IceCreamCalculator
 				{
 					if (t2.Value != string.Empty)
 					{
-						string escapedString = System.Security.SecurityElement.Escape(t2.Value);
-						if (escapedString != null)
+						string value = t2.Value;
+						if (value != null)
 						{
-							t.DB.Add(new TransObject(t2.Key, escapedString));
+							t.DB.Add(new TransObject(t2.Key, value));
 						}
 					}
 				}
