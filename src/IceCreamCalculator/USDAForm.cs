@@ -355,18 +355,17 @@ namespace IceCreamCalculator
                     // Sets a process-wide setting, so it also affects every other request the
                     // application makes after this point.
                     ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls12;
-                    string srstring = srLegacy ? "srLegacy" : "Survey";
+                    string srstring = "dataType=" + Uri.EscapeDataString(srLegacy ? "SR Legacy" : "Survey (FNDDS)");
                     string result = LocalizedLabels.Empty;
-                    // A non-empty page box is passed through as the pageNumber query value, so the
-                    // server page can be chosen directly as well as through the Next and Previous
-                    // buttons.
+                    // A non-empty page box is passed through as the pageSize query value, while the
+                    // page number comes from the Next and Previous buttons.
                     if (textBoxPage.Text != LocalizedLabels.Empty)
                     {
-                        result = wc.DownloadString("https://api.nal.usda.gov/fdc/v1/foods/search?" + srstring + "&query=" + name + "&pageNumber=" + textBoxPage.Text + "&pageSize=" + page.ToString());
+                        result = wc.DownloadString("https://api.nal.usda.gov/fdc/v1/foods/search?" + srstring + "&query=" + name + "&pageNumber=" + page.ToString() + "&pageSize=" + textBoxPage.Text);
                     }
                     else
                     {
-                        result = wc.DownloadString("https://api.nal.usda.gov/fdc/v1/foods/search?" + srstring + "&query=" + name + "&pageSize=" + page.ToString());
+                        result = wc.DownloadString("https://api.nal.usda.gov/fdc/v1/foods/search?" + srstring + "&query=" + name + "&pageNumber=" + page.ToString());
                     }
                     
                     // The JSON reply is turned into XML under a "root" element, so the fields
