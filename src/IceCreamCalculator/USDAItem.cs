@@ -131,7 +131,7 @@ namespace IceCreamCalculator
                 }
                 else
                 {
-                    oSolids = Carbs - TotalSugars;
+                    oSolids = newct;
                 }
                 totsol += oSolids;
                 // Water is recomputed so that water and total solids always add up to the divisor.
