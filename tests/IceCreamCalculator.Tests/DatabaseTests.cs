@@ -20,6 +20,23 @@ namespace IceCreamCalculator.Tests
         }
 
         [Fact]
+        public void LegacyIngredientIsSavedToServer()
+        {
+            Ingredient milk = Ingredient.Milk(100);
+            milk.SaveToDatabase();
+            Assert.True(milk.DBID > 0);
+            using (MySqlConnection conn = new MySqlConnection(Form1.ConnString))
+            using (MySqlCommand cmd = new MySqlCommand("SELECT IngredientName FROM ICIngredient WHERE ICIngredientID = @id", conn))
+            {
+                conn.Open();
+                cmd.Parameters.AddWithValue("@id", milk.DBID);
+                Assert.Equal("Milk", cmd.ExecuteScalar());
+                cmd.CommandText = "DELETE FROM ICIngredient WHERE ICIngredientID = @id";
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
         public void UpdateStoreKeepsLatestFile()
         {
             int id = DatabaseFileStore.GetLatestRecordId() + 1;
@@ -34,13 +51,23 @@ namespace IceCreamCalculator.Tests
                 Assert.Equal(id, DatabaseFileStore.GetLatestRecordId());
                 DatabaseFileStore.ExportFileFromDatabase();
                 Assert.Equal(data, File.ReadAllBytes(msi));
+                // Each update logs a usage row of its own.
+                ICEAPI.LogUsageToDatabase(id);
+                ICEAPI.LogUsageToDatabase(id + 1);
+                using (MySqlConnection conn = new MySqlConnection(Form1.ConnString))
+                using (MySqlCommand cmd = new MySqlCommand("SELECT COUNT(*) FROM log WHERE idingredients IN (@id, @id + 1)", conn))
+                {
+                    conn.Open();
+                    cmd.Parameters.AddWithValue("@id", id);
+                    Assert.Equal(2L, cmd.ExecuteScalar());
+                }
             }
             finally
             {
                 File.Delete(src);
                 File.Delete(msi);
                 using (MySqlConnection conn = new MySqlConnection(Data.AppSettings.Instance().ConnectionString))
-                using (MySqlCommand cmd = new MySqlCommand("DELETE FROM update_files WHERE id = @id", conn))
+                using (MySqlCommand cmd = new MySqlCommand("DELETE FROM update_files WHERE id = @id; DELETE FROM log WHERE idingredients IN (@id, @id + 1)", conn))
                 {
                     conn.Open();
                     cmd.Parameters.AddWithValue("@id", id);

@@ -90,6 +90,30 @@ namespace IceCreamCalculator.Tests
         }
 
         [Fact]
+        public void UndoBringsBackRatings()
+        {
+            Recipe2 r = new Recipe2 { RateOverall = 4, RateTaste = 5 };
+            r.AddUndo();
+            r.RateOverall = 1;
+            r.AddUndo();
+            Recipe2 back = r.Undo();
+            Assert.Equal(4, back.RateOverall);
+            Assert.Equal(5, back.RateTaste);
+        }
+
+        [Fact]
+        public void UsdaItemWithMoreSugarsThanCarbohydrateHasNoNegativeSolids()
+        {
+            // 20.5 g sugars against 20 g carbohydrate, no water listed: other solids stay 0 and
+            // water is what fat, sugars and protein leave.
+            USDAItem item = new USDAItem("Syrup") { Carbs = 20, TotalSugars = 20.5, TotalFat = 10, Protein = 3 };
+            Ingredient2 i = item.Ingredient;
+            Assert.Equal(0, i.OtherSolids.Val);
+            Assert.Equal(0.335, i.TotalSolids.Val, 6);
+            Assert.Equal(0.665, i.Water.Val, 6);
+        }
+
+        [Fact]
         public void SugarLabListsTheSugarsOfALegacyRecipeFile()
         {
             Recipe r = new Recipe();
