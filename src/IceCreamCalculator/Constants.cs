@@ -19,7 +19,7 @@ namespace IceCreamCalculator
             /// <summary>Category of an ingredient's default composition entry, the same as IngredientData's default.</summary>
             public static string PlaceHolder() => "INGREDIENTS";
 
-            public static string Hy0() => "0";
+            public static string WholeNumberFormat() => "0";
         }
     }
 }

@@ -253,8 +253,8 @@ namespace IceCreamCalculator
     private void ApplyAction(int adjustment, bool enable)
     {
       focusPanel.Focus();
-      var managerOfRecTool = new WeightOptimizer();
-      var recipe = managerOfRecTool.OptimizeRecipe(currentRecipe, adjustment, enable);
+      var optimizer = new WeightOptimizer();
+      var recipe = optimizer.OptimizeRecipe(currentRecipe, adjustment, enable);
       recipe.UndoHistory = new UndoRedo(currentRecipe.UndoHistory);
       currentRecipe = recipe;
       currentRecipe.NeedSave = true;

@@ -498,28 +498,28 @@ namespace IceCreamCalculator {
         private void PrintRecipe(object sender, EventArgs e) {
             Form1.PrintState printState = new Form1.PrintState();
             focusPanel.Focus();
-            printState.bgc = StringTable.GetText3();
+            printState.Text = StringTable.GetText3();
             RecipeInfo2 r = currentRecipe.Calc(true, 4);
-            printState.bgc += currentRecipe.Name + StringTable.EE();
+            printState.Text += currentRecipe.Name + StringTable.EE();
             foreach (RecipeData rd in r.GetIngredients(currentRecipe.ingredients)) {
-                printState.bgc += rd.Value1 + StringTable.Ee() + rd.Name + StringTable.GetText281();
+                printState.Text += rd.Value1 + StringTable.Ee() + rd.Name + StringTable.GetText281();
             }
             if (currentRecipe.addins.Count > 0) {
-                printState.bgc += StringTable.GetText281() + LocalizedLabels.AddIns + StringTable.GetText281();
+                printState.Text += StringTable.GetText281() + LocalizedLabels.AddIns + StringTable.GetText281();
                 foreach (Ingredient2 ing in currentRecipe.addins) {
-                    printState.bgc += ing.Name + StringTable.EF() + ing.WeightStr + StringTable.Ee() + ing.Comment + StringTable.GetText281();
+                    printState.Text += ing.Name + StringTable.EF() + ing.WeightStr + StringTable.Ee() + ing.Comment + StringTable.GetText281();
                 }
             }
-            printState.bgd = new System.Drawing.Printing.PrintDocument();
+            printState.Document = new System.Drawing.Printing.PrintDocument();
             printDialog.AllowSomePages = true;
             printDialog.ShowHelp = true;
-            printDialog.Document = printState.bgd;
+            printDialog.Document = printState.Document;
             if (printDialog.ShowDialog() != DialogResult.OK) {
                 return;
             }
-            printState.bgd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(printState.A);
+            printState.Document.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(printState.PrintPage);
             try {
-                printState.bgd.Print();
+                printState.Document.Print();
             } catch (Exception ex) {
                 throw new Exception(StringTable.Gs(), ex);
             }

@@ -7,23 +7,23 @@ namespace IceCreamCalculator
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Text of the quick print and its document. A prints as much of bgc as fits on the page
-        /// and keeps the rest for the next page.
+        /// Text of the quick print and its document. PrintPage prints as much of Text as fits on
+        /// the page and keeps the rest for the next page.
         /// </summary>
         internal class PrintState
         {
-            public string bgc;
-            public PrintDocument bgd;
+            public string Text;
+            public PrintDocument Document;
 
-            public void A(object sender, PrintPageEventArgs e)
+            public void PrintPage(object sender, PrintPageEventArgs e)
             {
                 using (Font font = new Font("Microsoft Sans Serif", 10F))
                 {
                     int chars, lines;
-                    e.Graphics.MeasureString(bgc, font, e.MarginBounds.Size, StringFormat.GenericTypographic, out chars, out lines);
-                    e.Graphics.DrawString(bgc.Substring(0, chars), font, Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
-                    bgc = bgc.Substring(chars);
-                    e.HasMorePages = bgc.Length > 0;
+                    e.Graphics.MeasureString(Text, font, e.MarginBounds.Size, StringFormat.GenericTypographic, out chars, out lines);
+                    e.Graphics.DrawString(Text.Substring(0, chars), font, Brushes.Black, e.MarginBounds, StringFormat.GenericTypographic);
+                    Text = Text.Substring(chars);
+                    e.HasMorePages = Text.Length > 0;
                 }
             }
         }

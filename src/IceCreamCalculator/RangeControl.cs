@@ -261,11 +261,11 @@ namespace IceCreamCalculator
             StringFormat format = new StringFormat();
             format.Alignment = StringAlignment.Near;
             format.LineAlignment = StringAlignment.Center;
-            e.Graphics.DrawString(SelectedMin.ToString(Lang.Data.Hy0()), Font, Brushes.Black, ClientRectangle, format);
+            e.Graphics.DrawString(SelectedMin.ToString(Lang.Data.WholeNumberFormat()), Font, Brushes.Black, ClientRectangle, format);
 
             format.Alignment = StringAlignment.Far;
             format.LineAlignment = StringAlignment.Center;
-            e.Graphics.DrawString(SelectedMax.ToString(Lang.Data.Hy0()), Font, Brushes.Black, ClientRectangle, format);
+            e.Graphics.DrawString(SelectedMax.ToString(Lang.Data.WholeNumberFormat()), Font, Brushes.Black, ClientRectangle, format);
 
         }
 
