@@ -13,7 +13,7 @@ namespace IceCreamCalculator
     /// </summary>
     public class ChocolateForm : Form
     {
-        private List<ChocolateIngredient> ars = new List<ChocolateIngredient>();
+        private List<ChocolateIngredient> chocolateIngredients = new List<ChocolateIngredient>();
         public Ingredient2 resing;
         public ChocolateForm()
         {
@@ -39,14 +39,14 @@ namespace IceCreamCalculator
         private void ChocolateForm_Load(object sender, EventArgs e)
         {
             // load the ingredient list
-            ars = ICEAPI.LoadChocolateIngredients();
+            chocolateIngredients = ICEAPI.LoadChocolateIngredients();
             // get the combo box
             DataGridViewComboBoxColumn ingredientCombo = (DataGridViewComboBoxColumn)resDataGridView.Columns[0];
             // add the ingredients
-            foreach (var ingredient in ars)
+            foreach (var ingredient in chocolateIngredients)
             {
-                // The order of the combo items must match ars, because selection handling indexes
-                // ars by the combo's SelectedIndex.
+                // The order of the combo items must match chocolateIngredients, because selection
+                // handling indexes chocolateIngredients by the combo's SelectedIndex.
                 ingredientCombo.Items.Add(ingredient.TName);
             }
             // calculate the sums
@@ -64,12 +64,12 @@ namespace IceCreamCalculator
             if (ChocolateIngredientForm.Apply())
             {
                 // get the new list of ingredients
-                ars = ICEAPI.LoadChocolateIngredients();
+                chocolateIngredients = ICEAPI.LoadChocolateIngredients();
                 // get the combo box
                 DataGridViewComboBoxColumn ingredientCombo = (DataGridViewComboBoxColumn)resDataGridView.Columns[0];
                 // add the ingredients
                 ingredientCombo.Items.Clear();
-                foreach (var ingredient in ars)
+                foreach (var ingredient in chocolateIngredients)
                 {
                     ingredientCombo.Items.Add(ingredient.TName);
                 }
@@ -96,9 +96,10 @@ namespace IceCreamCalculator
             if (row < 0) return;
             int index = (sender as DataGridViewComboBoxEditingControl).SelectedIndex;
             if (index < 0) return;
-            // The combo items were added in the same order as ars, so SelectedIndex indexes ars
-            // directly. A copy is stored so that edits in the row never change the loaded list.
-            ChocolateIngredient ingredient = new ChocolateIngredient(ars[index]);
+            // The combo items were added in the same order as chocolateIngredients, so SelectedIndex
+            // indexes chocolateIngredients directly. A copy is stored so that edits in the row never
+            // change the loaded list.
+            ChocolateIngredient ingredient = new ChocolateIngredient(chocolateIngredients[index]);
             DataGridViewRow curRow = resDataGridView.Rows[row];
             curRow.Tag = ingredient;
             // try to keep the amount in grams
@@ -159,11 +160,12 @@ namespace IceCreamCalculator
         private void resDataGridView_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
             // A row with no ingredient attached falls back to the first loaded ingredient, so
-            // later code can cast the Tag without a null check. This requires ars to be non-empty.
+            // later code can cast the Tag without a null check. This requires chocolateIngredients to
+            // be non-empty.
             if (!(resDataGridView.Rows[e.RowIndex].Tag is ChocolateIngredient))
             {
                 resDataGridView.Rows[e.RowIndex].Cells[0].Value = (resDataGridView.Rows[e.RowIndex].Cells[0] as DataGridViewComboBoxCell).Items[0];
-                SetCells(new ChocolateIngredient(ars[0]), e.RowIndex);
+                SetCells(new ChocolateIngredient(chocolateIngredients[0]), e.RowIndex);
             }
             // Carbs (column 2) must never be below sugar (column 3). Lowering carbs pulls sugar
             // down to match, and raising sugar pushes carbs up to match. For example, carbs 50 and
@@ -521,7 +523,7 @@ namespace IceCreamCalculator
             int index = resDataGridView.Rows.Add();
             // A new row starts as a copy of the first loaded ingredient, with its combo cell set
             // to the matching first item.
-            ChocolateIngredient ingredient = new ChocolateIngredient(ars[0]);
+            ChocolateIngredient ingredient = new ChocolateIngredient(chocolateIngredients[0]);
             resDataGridView.Rows[index].Tag = ingredient;
             // fill first cell
             resDataGridView.Rows[index].Cells[0].Value = (resDataGridView.Rows[index].Cells[0] as DataGridViewComboBoxCell).Items[0];

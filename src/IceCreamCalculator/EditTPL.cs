@@ -22,13 +22,13 @@ namespace IceCreamCalculator
         private string fname;
         private Dictionary<string, string> dict;
         Dictionary<string, List<IngredientData>> ingredients;
-        private bool hu;
-        private bool hb;
+        private bool highlightUpper;
+        private bool highlightBold;
         private bool firstupper;
         const int WM_USER = 1024;
         const int EM_SETEVENTMASK = 1093;
 
-        public EditTPL(string fname, Dictionary<string, string> dict, Dictionary<string, List<IngredientData>> ingredients, bool hu, bool hb, bool firstupper)
+        public EditTPL(string fname, Dictionary<string, string> dict, Dictionary<string, List<IngredientData>> ingredients, bool highlightUpper, bool highlightBold, bool firstupper)
         {
             InitializeComponent();
 
@@ -37,8 +37,8 @@ namespace IceCreamCalculator
             this.fname = fname;
             this.dict = dict;
             this.ingredients = ingredients;
-            this.hu = hu;
-            this.hb = hb;
+            this.highlightUpper = highlightUpper;
+            this.highlightBold = highlightBold;
             this.firstupper = firstupper;
 
             // Free text insertion from the list is enabled only when editing a plain template.
@@ -46,9 +46,9 @@ namespace IceCreamCalculator
 
         }
         
-       public static void Apply(string fname, Dictionary<string, string> dict, Dictionary<string, List<IngredientData>> ingredients, bool hu, bool hb, bool firstupper)
+       public static void Apply(string fname, Dictionary<string, string> dict, Dictionary<string, List<IngredientData>> ingredients, bool highlightUpper, bool highlightBold, bool firstupper)
         {
-            using (var form = new EditTPL(fname, dict, ingredients, hu, hb, firstupper))
+            using (var form = new EditTPL(fname, dict, ingredients, highlightUpper, highlightBold, firstupper))
             {
                 var result = form.ShowDialog();
 
@@ -113,7 +113,7 @@ namespace IceCreamCalculator
 
                             string th_ins = list[i].Name;
 
-                            if (hu && list[i].Highlight)
+                            if (highlightUpper && list[i].Highlight)
                                 th_ins = th_ins.ToUpperInvariant();
 
                             // Only the first item of a list gets a capital first letter; empty
@@ -140,7 +140,7 @@ namespace IceCreamCalculator
                             rtfl_external.rtb.SelectionLength = th_ins.Length;
 
 
-                            if (hb && list[i].Highlight)
+                            if (highlightBold && list[i].Highlight)
                                 rtfl_external.rtb.SelectionFont = bold;
                             else
                                 rtfl_external.rtb.SelectionFont = regular;
