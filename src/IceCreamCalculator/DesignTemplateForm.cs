@@ -577,15 +577,10 @@ namespace IceCreamCalculator
 
     private void Design_TextObject_FormClosing(object sender, FormClosingEventArgs e)
     {
-      // Saves on every close; if the preview is still showing at that point, the tags are
-      // restored first.
+      // Saves on every close; if the preview is still showing at that point, the preview toggle
+      // restores the tags first.
       if (!normalTest)
-      {
-        templates.Clear();
-        templates.AddRange(templatesBackup);
-        templatesBackup.Clear();
-        normalTest = true;
-      }
+        button3_Click(sender, e);
       Save();
     }
   }
