@@ -527,7 +527,7 @@ namespace IceCreamCalculator
 				MessageBoxIcon.Question, 
 				MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 			{
-				MyIngredient.InsertIntoDatabase();
+				MyIngredient.DeleteFromDatabase();
 				MessageBox.Show(LocalizedLabels.DoneDotCaps);
 			}
 		}

@@ -323,8 +323,8 @@ namespace IceCreamCalculator
 		}
 
 		/// <summary>
-		/// Any failure is swallowed, leaving DBID at its old value. On success DBID takes the new
-		/// row id.
+		/// A failure is shown to the user and leaves DBID at its old value. On success DBID takes
+		/// the new row id.
 		/// </summary>
 		public void SaveSql()
 		{
@@ -364,8 +364,9 @@ namespace IceCreamCalculator
 					}
 				}
 			}
-			catch (Exception)
+			catch (Exception e)
 			{
+				MessageBox.Show(e.Message);
 			}
 		}
 

@@ -501,6 +501,20 @@ namespace IceCreamCalculator
                 }
             }
         }
+        internal void DeleteFromDatabase()
+        {
+            using (var mConnection = new MySqlConnection(Form1.ConnString))
+            {
+                mConnection.Open();
+                using (var cmd = new MySqlCommand("DELETE FROM ICIngredient WHERE ICIngredientID=@id", mConnection))
+                {
+                    cmd.Parameters.AddWithValue("@id", DBID);
+                    cmd.ExecuteNonQuery();
+                    // The deleted row's id is dropped, so the ingredient counts as not in the database.
+                    DBID = -1;
+                }
+            }
+        }
         /// <summary>
         /// Inserts a new row and records its generated id in DBID. It does not check whether DBID
         /// is already set, so each call creates another row.

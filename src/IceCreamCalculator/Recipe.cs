@@ -372,8 +372,9 @@ namespace IceCreamCalculator
                 }
                 
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                MessageBox.Show(e.Message);
             }
         }
         public bool UpdateSql()

@@ -185,9 +185,13 @@ namespace IceCreamCalculator
                 foreach (Recipe2 recipe in list)
                 {
                     // Imported recipes are detached from the database id and given a file path so
-                    // the closing save writes them as templates.
+                    // the closing save writes them as templates. Characters a file name can't hold
+                    // are left out, and a name another template already uses gets a number.
                     recipe.SQLITEID = -1;
-                    recipe.Filename = savefile2 + LocalizedLabels.mvtree + recipe.Name + LocalizedLabels.scriptex;
+                    string name = string.Concat(recipe.Name.Split(System.IO.Path.GetInvalidFileNameChars()));
+                    recipe.Filename = savefile2 + LocalizedLabels.mvtree + name + LocalizedLabels.scriptex;
+                    for (int n = 2; list_recipes.Exists(r => string.Equals(r.Filename, recipe.Filename, StringComparison.OrdinalIgnoreCase)); n++)
+                        recipe.Filename = savefile2 + LocalizedLabels.mvtree + name + n + LocalizedLabels.scriptex;
                     list_recipes.Add(recipe);
                     int index = lstRecipes.Items.Add(recipe);
                     lstRecipes.SelectedIndex = index;

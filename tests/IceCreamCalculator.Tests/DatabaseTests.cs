@@ -1,8 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using MySqlConnector;
 using Xunit;
+
+// Message box answers and modal dialogs need one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace IceCreamCalculator.Tests
 {
@@ -19,8 +25,29 @@ namespace IceCreamCalculator.Tests
             Assert.Equal(1.748, list.Single(i => i.Name == "Dextrose").PAC.Val);
         }
 
+        // Gives each message box the code shows the answer, and counts the boxes.
+        static int AnswerMessageBoxes(DialogResult answer, Action action)
+        {
+            int count = 0;
+            Form last = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().LastOrDefault(open => open.Modal);
+                    if (box == null || box == last) return;
+                    last = box;
+                    count++;
+                    box.DialogResult = answer;
+                };
+                timer.Start();
+                action();
+            }
+            return count;
+        }
+
         [Fact]
-        public void LegacyIngredientIsSavedToServer()
+        public void LegacyIngredientIsSavedToServerAndDeletedFromTheEditor()
         {
             Ingredient milk = Ingredient.Milk(100);
             milk.SaveToDatabase();
@@ -31,9 +58,33 @@ namespace IceCreamCalculator.Tests
                 conn.Open();
                 cmd.Parameters.AddWithValue("@id", milk.DBID);
                 Assert.Equal("Milk", cmd.ExecuteScalar());
-                cmd.CommandText = "DELETE FROM ICIngredient WHERE ICIngredientID = @id";
-                cmd.ExecuteNonQuery();
+                // The editor's Del asks, removes the row and says it is done.
+                using (EditIngredientForm f = new EditIngredientForm(milk, new List<Ingredient>(), null, false))
+                {
+                    MethodInfo delete = typeof(EditIngredientForm).GetMethod("DeleteDBButton_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Assert.Equal(2, AnswerMessageBoxes(DialogResult.Yes, () => delete.Invoke(f, new object[] { f, EventArgs.Empty })));
+                }
+                Assert.Null(cmd.ExecuteScalar());
             }
+        }
+
+        [Fact]
+        public void FailedRecipeUploadIsShown()
+        {
+            Data.AppSettings settings = Data.AppSettings.Instance();
+            string server = settings.ConnectionString;
+            settings["ConnectionString"] = server.Replace("Port=3306", "Port=1");
+            try
+            {
+                Recipe recipe = new Recipe();
+                Assert.Equal(1, AnswerMessageBoxes(DialogResult.OK, recipe.SaveSql));
+                Assert.Equal(-1, recipe.DBID);
+            }
+            finally
+            {
+                settings["ConnectionString"] = server;
+            }
+            Assert.Equal(1, AnswerMessageBoxes(DialogResult.OK, new Recipe2().SaveSql));
         }
 
         [Fact]

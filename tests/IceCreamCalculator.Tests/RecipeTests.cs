@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
@@ -139,6 +140,51 @@ namespace IceCreamCalculator.Tests
             finally
             {
                 File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void ImportedTemplatesKeepEveryTemplateFile()
+        {
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "IceCreamCalculator", "Script");
+            string[] files = { Path.Combine(dir, "Mine.rcp"), Path.Combine(dir, "Mine2.rcp"), Path.Combine(dir, "Halfhalf.rcp") };
+            Directory.CreateDirectory(dir);
+            NeedMainForm();
+            new Recipe2 { Name = "Mine", Info = "kept" }.Save(files[0]);
+            BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            // Once the recipe browser is the top form, it hands back a recipe of the same name
+            // and one with a slash.
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                if (!(Application.OpenForms.Cast<Form>().LastOrDefault() is RecipeDBForm browser)) return;
+                timer.Stop();
+                browser.OpenRecipes.Add(new Recipe2 { Name = "Mine", Info = "imported" });
+                browser.OpenRecipes.Add(new Recipe2 { Name = "Half/half" });
+                browser.DialogResult = DialogResult.OK;
+            };
+            // The browser's loading note wants a built main form; that failure is ignored, as
+            // the program's error dialog lets the user do.
+            System.Threading.ThreadExceptionEventHandler ignore = (s, e) => { };
+            Application.ThreadException += ignore;
+            try
+            {
+                using (StandardRecipesForm f = new StandardRecipesForm())
+                {
+                    typeof(StandardRecipesForm).GetMethod("ListBoxForm_Load", flags).Invoke(f, new object[] { f, EventArgs.Empty });
+                    timer.Start();
+                    typeof(StandardRecipesForm).GetMethod("btnLoad_Click", flags).Invoke(f, new object[] { f, EventArgs.Empty });
+                    typeof(StandardRecipesForm).GetMethod("ListBoxForm_FormClosing", flags).Invoke(f, new object[] { f, null });
+                }
+                Assert.Equal("kept", Recipe2.Load(files[0], false).Info);
+                Assert.Equal("imported", Recipe2.Load(files[1], false).Info);
+                Assert.Equal("Half/half", Recipe2.Load(files[2], false).Name);
+            }
+            finally
+            {
+                Application.ThreadException -= ignore;
+                timer.Dispose();
+                foreach (string file in files) File.Delete(file);
             }
         }
 
