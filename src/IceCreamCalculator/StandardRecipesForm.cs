@@ -188,10 +188,10 @@ namespace IceCreamCalculator
                     // the closing save writes them as templates. Characters a file name can't hold
                     // are left out, and a name another template already uses gets a number.
                     recipe.SQLITEID = -1;
-                    string name = string.Concat(recipe.Name.Split(System.IO.Path.GetInvalidFileNameChars()));
-                    recipe.Filename = savefile2 + LocalizedLabels.mvtree + name + LocalizedLabels.scriptex;
+                    string path = savefile2 + LocalizedLabels.mvtree + string.Concat(recipe.Name.Split(System.IO.Path.GetInvalidFileNameChars()));
+                    recipe.Filename = path + LocalizedLabels.scriptex;
                     for (int n = 2; list_recipes.Exists(r => string.Equals(r.Filename, recipe.Filename, StringComparison.OrdinalIgnoreCase)); n++)
-                        recipe.Filename = savefile2 + LocalizedLabels.mvtree + name + n + LocalizedLabels.scriptex;
+                        recipe.Filename = path + n + LocalizedLabels.scriptex;
                     list_recipes.Add(recipe);
                     int index = lstRecipes.Items.Add(recipe);
                     lstRecipes.SelectedIndex = index;
